@@ -1,0 +1,11 @@
+/*
+ * An empty type with no members or state.
+ */
+#pragma warning disable CS1591
+
+namespace Adw.Internal
+{
+    public class AboutWindowClass
+    {
+    }
+}

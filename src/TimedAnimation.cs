@@ -1,0 +1,275 @@
+namespace Adw;
+
+using System;
+/// <summary>
+/// An animation driven by time.
+/// </summary>
+[global::GObject.HandleAttribute<global::Adw.Internal.TimedAnimationHandle>]
+public sealed class TimedAnimation : global::Adw.Animation, global::GObject.GTypeProvider, global::GObject.InstanceFactory
+{
+    protected internal TimedAnimation(global::Adw.Internal.TimedAnimationHandle handle) : base(handle) { }
+    /// <summary>
+    /// Regular C# constructors on native classes will be removed in a future version.
+    /// Please see the linked documentation for more details. It contains scenarios and possible solutions to prepare for the upcoming changes.
+    /// </summary>
+    [global::System.Obsolete("Regular C# constructors on native classes will be removed in a future version. Please see the linked documentation for more details. It contains scenarios and possible solutions to prepare for the upcoming changes.", DiagnosticId = "GirCore1007", UrlFormat = "https://gircore.github.io/docs/integration/diagnostic/1007.html")]
+    public TimedAnimation(params global::GObject.ConstructArgument[] constructArguments) : this(CreateLegacy(constructArguments)) { }
+
+    /// <summary>
+    /// This constructor is a workaround to keep legacy APIs alive. Do not use it.
+    /// </summary>
+    [global::System.Obsolete("This constructor is a workaround to keep legacy APIs alive. Do not use it.")]
+    protected TimedAnimation(global::GObject.CreationData data) : base(data) { }
+    public static TimedAnimation NewWithProperties(global::GObject.ConstructArgument[] constructArguments)
+    {
+        var ptr = global::GObject.Internal.Object.NewWithProperties(GetGType(), constructArguments);
+        return CreateInstance(ptr);
+    }
+
+    /// <summary>
+    /// ownsHandle states whether the caller's reference passes to the returned wrapper or stays
+    /// with the caller.
+    /// </summary>
+    public static TimedAnimation NewFromPointer(nint ptr, bool ownsHandle)
+    {
+        return (TimedAnimation) global::GObject.Internal.InstanceWrapper.WrapHandle<TimedAnimation>(ptr, ownsHandle);
+    }
+
+    /// <summary>
+    /// duration is in milliseconds, matching the Duration property. from and to are the start and
+    /// end values.
+    /// </summary>
+    public static TimedAnimation New(global::Gtk.Widget widget, double from, double to, uint duration, global::Adw.AnimationTarget target)
+    {
+        // The native constructor takes over one reference to the target, so an extra one is added
+        // first. Without it the animation would consume the reference held by the managed target
+        // wrapper, and a later release of that wrapper would drop a reference it no longer owns.
+        global::GObject.Internal.Object.Ref(target.Handle.DangerousGetHandle());
+        // The cast reaches the GObject handle. widget and target must not be null, because their
+        // handles are read unconditionally.
+        var widgetHandle = ((global::GObject.Object)widget).Handle.DangerousGetHandle();
+        var targetHandle = target.Handle.DangerousGetHandle();
+        var result = global::Adw.Internal.TimedAnimation.New(widgetHandle, from, to, duration, targetHandle);
+        return CreateInstance(result);
+    }
+
+    /// <summary>
+    /// Expects a pointer carrying one reference owned by the caller, as the native constructors
+    /// return it. That reference is released here once the toggle reference has replaced it.
+    /// </summary>
+    private static TimedAnimation CreateInstance(IntPtr ptr)
+    {
+        var handle = new global::Adw.Internal.TimedAnimationHandle(ptr);
+        var result = new TimedAnimation(handle);
+        // The toggle reference must exist before the constructor's reference is dropped on the
+        // next line. Swapping the two steps lets the count reach zero and frees the object. After
+        // both steps, the toggle reference alone keeps the native object alive while the wrapper
+        // is reachable.
+        global::GObject.Internal.InstanceCache.AddToggleRef(result);
+        global::GObject.Internal.Object.Unref(ptr);
+        return result;
+    }
+
+    private static global::GObject.CreationData CreateLegacy(global::GObject.ConstructArgument[] arguments)
+    {
+        var handle = new global::Adw.Internal.TimedAnimationHandle(global::GObject.Internal.Object.NewWithProperties(
+                    GetGType(),
+                    arguments
+                ));
+        return new global::GObject.CreationData
+        {
+            Handle = handle,
+            Setup = obj =>
+            {
+                // This runs only after the managed object exists, because the toggle reference
+                // needs the instance. The reference from NewWithProperties is then dropped, in the
+                // same order as in CreateInstance.
+                global::GObject.Internal.InstanceCache.AddToggleRef(obj);
+                global::GObject.Internal.Object.Unref(obj.Handle.DangerousGetHandle());
+            }
+        };
+    }
+
+    public static new global::GObject.Type GetGType() => global::Adw.Internal.TimedAnimation.GetGType();
+    /// <summary>
+    /// Adds a toggle reference and never calls Unref. ownsHandle is not read here, so the pointer's
+    /// existing reference count is left as the caller had it.
+    /// </summary>
+    static object global::GObject.InstanceFactory.Create(IntPtr handle, bool ownsHandle)
+    {
+        var result = new global::Adw.TimedAnimation(new global::Adw.Internal.TimedAnimationHandle(handle));
+        global::GObject.Internal.InstanceCache.AddToggleRef(result);
+        return result;
+    }
+
+    public bool GetAlternate()
+    {
+        var result = global::Adw.Internal.TimedAnimation.GetAlternate(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public uint GetDuration()
+    {
+        var result = global::Adw.Internal.TimedAnimation.GetDuration(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public global::Adw.Easing GetEasing()
+    {
+        var result = global::Adw.Internal.TimedAnimation.GetEasing(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public uint GetRepeatCount()
+    {
+        var result = global::Adw.Internal.TimedAnimation.GetRepeatCount(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public bool GetReverse()
+    {
+        var result = global::Adw.Internal.TimedAnimation.GetReverse(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public double GetValueFrom()
+    {
+        var result = global::Adw.Internal.TimedAnimation.GetValueFrom(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public double GetValueTo()
+    {
+        var result = global::Adw.Internal.TimedAnimation.GetValueTo(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public void SetAlternate(bool alternate)
+    {
+        global::Adw.Internal.TimedAnimation.SetAlternate(Handle.DangerousGetHandle(), alternate);
+    }
+
+    public void SetDuration(uint duration)
+    {
+        global::Adw.Internal.TimedAnimation.SetDuration(Handle.DangerousGetHandle(), duration);
+    }
+
+    public void SetEasing(global::Adw.Easing easing)
+    {
+        global::Adw.Internal.TimedAnimation.SetEasing(Handle.DangerousGetHandle(), easing);
+    }
+
+    public void SetRepeatCount(uint repeatCount)
+    {
+        global::Adw.Internal.TimedAnimation.SetRepeatCount(Handle.DangerousGetHandle(), repeatCount);
+    }
+
+    public void SetReverse(bool reverse)
+    {
+        global::Adw.Internal.TimedAnimation.SetReverse(Handle.DangerousGetHandle(), reverse);
+    }
+
+    public void SetValueFrom(double value)
+    {
+        global::Adw.Internal.TimedAnimation.SetValueFrom(Handle.DangerousGetHandle(), value);
+    }
+
+    public void SetValueTo(double value)
+    {
+        global::Adw.Internal.TimedAnimation.SetValueTo(Handle.DangerousGetHandle(), value);
+    }
+    /// <summary>
+    /// Whether to kick in a reverse animation.
+    /// </summary>
+    public bool Alternate
+    {
+        // These properties call the native getters and setters directly rather than going through
+        // the property definitions below.
+        set => SetAlternate(value);
+        get => GetAlternate();
+    }
+
+    /// <summary>
+    /// Animation duration, in milliseconds.
+    /// </summary>
+    public uint Duration
+    {
+        // Counted in milliseconds, so 1.5 seconds is 1500. As a uint it tops out at 4294967295 ms,
+        // about 49.7 days.
+        set => SetDuration(value);
+        get => GetDuration();
+    }
+
+    /// <summary>
+    /// The easing to use.
+    /// </summary>
+    public global::Adw.Easing Easing
+    {
+        set => SetEasing(value);
+        get => GetEasing();
+    }
+
+    /// <summary>
+    /// How often the animation should repeat.
+    /// </summary>
+    public uint RepeatCount
+    {
+        set => SetRepeatCount(value);
+        get => GetRepeatCount();
+    }
+
+    /// <summary>
+    /// Whether to reverse the animation.
+    /// </summary>
+    public bool Reverse
+    {
+        set => SetReverse(value);
+        get => GetReverse();
+    }
+
+    /// <summary>
+    /// The value to animate from.
+    /// </summary>
+    public double ValueFrom
+    {
+        set => SetValueFrom(value);
+        get => GetValueFrom();
+    }
+
+    /// <summary>
+    /// The value to animate to.
+    /// </summary>
+    public double ValueTo
+    {
+        set => SetValueTo(value);
+        get => GetValueTo();
+    }
+    /// <summary>
+    /// Whether to kick in a reverse animation.
+    /// </summary>
+    public static readonly global::GObject.Property<bool, global::Adw.TimedAnimation> AlternatePropertyDefinition = new("alternate", "Alternate");
+    /// <summary>
+    /// Animation duration, in milliseconds.
+    /// </summary>
+    public static readonly global::GObject.Property<uint, global::Adw.TimedAnimation> DurationPropertyDefinition = new("duration", "Duration");
+    /// <summary>
+    /// The easing to use.
+    /// </summary>
+    public static readonly global::GObject.Property<global::Adw.Easing, global::Adw.TimedAnimation> EasingPropertyDefinition = new("easing", "Easing");
+    /// <summary>
+    /// How often the animation should repeat.
+    /// </summary>
+    public static readonly global::GObject.Property<uint, global::Adw.TimedAnimation> RepeatCountPropertyDefinition = new("repeat-count", "RepeatCount");
+    /// <summary>
+    /// Whether to reverse the animation.
+    /// </summary>
+    public static readonly global::GObject.Property<bool, global::Adw.TimedAnimation> ReversePropertyDefinition = new("reverse", "Reverse");
+    /// <summary>
+    /// The value to animate from.
+    /// </summary>
+    public static readonly global::GObject.Property<double, global::Adw.TimedAnimation> ValueFromPropertyDefinition = new("value-from", "ValueFrom");
+    /// <summary>
+    /// The value to animate to.
+    /// </summary>
+    public static readonly global::GObject.Property<double, global::Adw.TimedAnimation> ValueToPropertyDefinition = new("value-to", "ValueTo");
+}

@@ -1,0 +1,355 @@
+namespace Adw;
+
+using System;
+/// <summary>
+/// Toasts are light-weight bits of UI for displaying information.
+/// </summary>
+[global::GObject.HandleAttribute<global::Adw.Internal.ToastHandle>]
+public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvider, global::GObject.InstanceFactory
+{
+    protected internal Toast(global::Adw.Internal.ToastHandle handle) : base(handle) { }
+    /// <summary>
+    /// Regular C# constructors on native classes will be removed in a future version.
+    /// Please see the linked documentation for more details. It contains scenarios and possible solutions to prepare for the upcoming changes.
+    /// </summary>
+    [global::System.Obsolete("Regular C# constructors on native classes will be removed in a future version. Please see the linked documentation for more details. It contains scenarios and possible solutions to prepare for the upcoming changes.", DiagnosticId = "GirCore1007", UrlFormat = "https://gircore.github.io/docs/integration/diagnostic/1007.html")]
+    public Toast(params global::GObject.ConstructArgument[] constructArguments) : this(CreateLegacy(constructArguments)) { }
+
+    /// <summary>
+    /// This constructor is a workaround to keep legacy APIs alive. Do not use it.
+    /// </summary>
+    [global::System.Obsolete("This constructor is a workaround to keep legacy APIs alive. Do not use it.")]
+    protected Toast(global::GObject.CreationData data) : base(data) { }
+    public static Toast NewWithProperties(global::GObject.ConstructArgument[] constructArguments)
+    {
+        var ptr = global::GObject.Internal.Object.NewWithProperties(GetGType(), constructArguments);
+        return CreateInstance(ptr);
+    }
+
+    public static Toast NewFromPointer(nint ptr, bool ownsHandle)
+    {
+        return (Toast) global::GObject.Internal.InstanceWrapper.WrapHandle<Toast>(ptr, ownsHandle);
+    }
+
+    public static Toast New(string title)
+    {
+        // title must not be null. Its native UTF-8 copy is freed when the method returns, after
+        // the native constructor has used it.
+        using var title_native = global::GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(title);
+        var result = global::Adw.Internal.Toast.New(title_native);
+        return CreateInstance(result);
+    }
+
+    /// <summary>
+    /// These are the same ownership steps as in TimedAnimation. The toggle reference comes first,
+    /// then the constructor's reference is dropped. Reversing them could free the object before the
+    /// wrapper holds it.
+    /// </summary>
+    private static Toast CreateInstance(IntPtr ptr)
+    {
+        var handle = new global::Adw.Internal.ToastHandle(ptr);
+        var result = new Toast(handle);
+        global::GObject.Internal.InstanceCache.AddToggleRef(result);
+        global::GObject.Internal.Object.Unref(ptr);
+        return result;
+    }
+
+    /// <summary>
+    /// The handle is created now, but the toggle reference and Unref wait for Setup, which needs
+    /// the constructed managed object.
+    /// </summary>
+    private static global::GObject.CreationData CreateLegacy(global::GObject.ConstructArgument[] arguments)
+    {
+        var handle = new global::Adw.Internal.ToastHandle(global::GObject.Internal.Object.NewWithProperties(
+                    GetGType(),
+                    arguments
+                ));
+        return new global::GObject.CreationData
+        {
+            Handle = handle,
+            Setup = obj =>
+            {
+                global::GObject.Internal.InstanceCache.AddToggleRef(obj);
+                global::GObject.Internal.Object.Unref(obj.Handle.DangerousGetHandle());
+            }
+        };
+    }
+
+    public static new global::GObject.Type GetGType() => global::Adw.Internal.Toast.GetGType();
+    /// <summary>
+    /// Wraps and adds a toggle reference without calling Unref. ownsHandle is not read.
+    /// </summary>
+    static object global::GObject.InstanceFactory.Create(IntPtr handle, bool ownsHandle)
+    {
+        var result = new global::Adw.Toast(new global::Adw.Internal.ToastHandle(handle));
+        global::GObject.Internal.InstanceCache.AddToggleRef(result);
+        return result;
+    }
+
+    public void Dismiss()
+    {
+        global::Adw.Internal.Toast.Dismiss(Handle.DangerousGetHandle());
+    }
+
+    public string GetActionName()
+    {
+        var result = global::Adw.Internal.Toast.GetActionName(Handle.DangerousGetHandle());
+        var target_ = result.ConvertToString();
+        return target_;
+    }
+
+    public global::GLib.Variant GetActionTargetValue()
+    {
+        var result = global::Adw.Internal.Toast.GetActionTargetValue(Handle.DangerousGetHandle());
+        // The getter's reference is not handed over, so an owned copy is taken for the managed
+        // Variant. An invalid result yields null instead.
+        var target_ = result.IsInvalid ? default : new global::GLib.Variant(result.OwnedCopy());
+        return target_;
+    }
+
+    public string GetButtonLabel()
+    {
+        var result = global::Adw.Internal.Toast.GetButtonLabel(Handle.DangerousGetHandle());
+        var target_ = result.ConvertToString();
+        return target_;
+    }
+    /// <summary>
+    /// since: 1.2
+    /// </summary>
+    [Version("1.2")]
+    public global::Gtk.Widget GetCustomTitle()
+    {
+        var result = global::Adw.Internal.Toast.GetCustomTitle(Handle.DangerousGetHandle());
+        // false means the wrapper does not take over the returned widget's reference. A null
+        // pointer yields null.
+        var target_ = global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(result, false);
+        return target_;
+    }
+
+    public global::Adw.ToastPriority GetPriority()
+    {
+        var result = global::Adw.Internal.Toast.GetPriority(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public uint GetTimeout()
+    {
+        var result = global::Adw.Internal.Toast.GetTimeout(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public string GetTitle()
+    {
+        var result = global::Adw.Internal.Toast.GetTitle(Handle.DangerousGetHandle());
+        var target_ = result.ConvertToString();
+        return target_;
+    }
+    /// <summary>
+    /// since: 1.4
+    /// </summary>
+    [Version("1.4")]
+    public bool GetUseMarkup()
+    {
+        var result = global::Adw.Internal.Toast.GetUseMarkup(Handle.DangerousGetHandle());
+        return result;
+    }
+
+    public void SetActionName(string? actionName)
+    {
+        // A null name is passed through as a null pointer. The native string is freed after the
+        // call returns.
+        using var actionName_native = global::GLib.Internal.NullableUtf8StringOwnedHandle.Create(actionName);
+        global::Adw.Internal.Toast.SetActionName(Handle.DangerousGetHandle(), actionName_native);
+    }
+
+    public void SetActionTargetValue(global::GLib.Variant? actionTarget)
+    {
+        // A null variant is passed as the null handle, which clears the action target.
+        global::Adw.Internal.Toast.SetActionTargetValue(Handle.DangerousGetHandle(), actionTarget?.Handle ?? global::GLib.Internal.VariantUnownedHandle.NullHandle);
+    }
+
+    public void SetButtonLabel(string? buttonLabel)
+    {
+        using var buttonLabel_native = global::GLib.Internal.NullableUtf8StringOwnedHandle.Create(buttonLabel);
+        global::Adw.Internal.Toast.SetButtonLabel(Handle.DangerousGetHandle(), buttonLabel_native);
+    }
+    /// <summary>
+    /// since: 1.2
+    /// </summary>
+    [Version("1.2")]
+    public void SetCustomTitle(global::Gtk.Widget? widget)
+    {
+        // Null is sent as a zero pointer, which unsets the custom title so that Title and
+        // UseMarkup are no longer ignored.
+        global::Adw.Internal.Toast.SetCustomTitle(Handle.DangerousGetHandle(), widget is null ? IntPtr.Zero : ((global::GObject.Object) widget).Handle.DangerousGetHandle());
+    }
+
+    public void SetDetailedActionName(string? detailedActionName)
+    {
+        using var detailedActionName_native = global::GLib.Internal.NullableUtf8StringOwnedHandle.Create(detailedActionName);
+        // A single detailed string carries both the action name and its target. No property
+        // wrapper exists for this setter.
+        global::Adw.Internal.Toast.SetDetailedActionName(Handle.DangerousGetHandle(), detailedActionName_native);
+    }
+
+    public void SetPriority(global::Adw.ToastPriority priority)
+    {
+        global::Adw.Internal.Toast.SetPriority(Handle.DangerousGetHandle(), priority);
+    }
+
+    public void SetTimeout(uint timeout)
+    {
+        global::Adw.Internal.Toast.SetTimeout(Handle.DangerousGetHandle(), timeout);
+    }
+
+    public void SetTitle(string title)
+    {
+        using var title_native = global::GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(title);
+        global::Adw.Internal.Toast.SetTitle(Handle.DangerousGetHandle(), title_native);
+    }
+    /// <summary>
+    /// since: 1.4
+    /// </summary>
+    [Version("1.4")]
+    public void SetUseMarkup(bool useMarkup)
+    {
+        global::Adw.Internal.Toast.SetUseMarkup(Handle.DangerousGetHandle(), useMarkup);
+    }
+    /// <summary>
+    /// The detailed name of the action associated with the toast.
+    /// </summary>
+    public string? ActionName
+    {
+        // ActionName, ButtonLabel, CustomTitle and Title go through the GObject property
+        // definitions. Priority, Timeout and UseMarkup call the native accessors directly.
+        set => ActionNamePropertyDefinition.Set(this, value);
+        get => ActionNamePropertyDefinition.Get(this);
+    }
+
+    /// <summary>
+    /// The label of the button.
+    /// </summary>
+    public string? ButtonLabel
+    {
+        set => ButtonLabelPropertyDefinition.Set(this, value);
+        get => ButtonLabelPropertyDefinition.Get(this);
+    }
+
+    /// <summary>
+    /// A custom title.
+    /// 
+    /// If set, Title and UseMarkup will be ignored.
+    /// </summary>
+    public global::Gtk.Widget? CustomTitle
+    {
+        set => CustomTitlePropertyDefinition.Set(this, value);
+        get => CustomTitlePropertyDefinition.Get(this);
+    }
+
+    /// <summary>
+    /// The toast priority.
+    /// </summary>
+    public global::Adw.ToastPriority Priority
+    {
+        set => SetPriority(value);
+        get => GetPriority();
+    }
+
+    /// <summary>
+    /// The timeout in seconds.
+    /// </summary>
+    public uint Timeout
+    {
+        // Counted in seconds, unlike TimedAnimation.Duration, which counts milliseconds. A value
+        // of 5 here means 5 s, not 5 ms.
+        set => SetTimeout(value);
+        get => GetTimeout();
+    }
+
+    /// <summary>
+    /// The text of the toast.
+    /// </summary>
+    public string Title
+    {
+        set => TitlePropertyDefinition.Set(this, value);
+        get => TitlePropertyDefinition.Get(this);
+    }
+
+    /// <summary>
+    /// Whether to use Pango markup for Title.
+    /// 
+    /// See <see href="https://docs.gtk.org/Pango.Markup.fn_parse_markup.html"/>.
+    /// </summary>
+    public bool UseMarkup
+    {
+        // Goes through SetUseMarkup and GetUseMarkup, which are marked as version 1.4, so the
+        // runtime library must be at least that version.
+        set => SetUseMarkup(value);
+        get => GetUseMarkup();
+    }
+    /// <summary>
+    /// Emitted when user has clicked the toast button.
+    /// 
+    /// Since: 1.4
+    /// </summary>
+    public event global::GObject.SignalHandler<global::Adw.Toast> OnButtonClicked
+    {
+        add => ButtonClickedSignal.Connect(this, value);
+        remove => ButtonClickedSignal.Disconnect(this, value);
+    }
+
+    /// <summary>
+    /// Emitted when a toast is dismissed.
+    /// 
+    /// Since: 1.5
+    /// </summary>
+    public event global::GObject.SignalHandler<global::Adw.Toast> OnDismissed
+    {
+        add => DismissedSignal.Connect(this, value);
+        remove => DismissedSignal.Disconnect(this, value);
+    }
+    /// <summary>
+    /// The detailed name of the action associated with the toast.
+    /// </summary>
+    public static readonly global::GObject.Property<string?, global::Adw.Toast> ActionNamePropertyDefinition = new("action-name", "ActionName");
+    /// <summary>
+    /// The label of the button.
+    /// </summary>
+    public static readonly global::GObject.Property<string?, global::Adw.Toast> ButtonLabelPropertyDefinition = new("button-label", "ButtonLabel");
+    /// <summary>
+    /// A custom title.
+    /// 
+    /// If set, Title and UseMarkup will be ignored.
+    /// </summary>
+    public static readonly global::GObject.Property<global::Gtk.Widget?, global::Adw.Toast> CustomTitlePropertyDefinition = new("custom-title", "CustomTitle");
+    /// <summary>
+    /// The toast priority.
+    /// </summary>
+    public static readonly global::GObject.Property<global::Adw.ToastPriority, global::Adw.Toast> PriorityPropertyDefinition = new("priority", "Priority");
+    /// <summary>
+    /// The timeout in seconds.
+    /// </summary>
+    public static readonly global::GObject.Property<uint, global::Adw.Toast> TimeoutPropertyDefinition = new("timeout", "Timeout");
+    /// <summary>
+    /// The text of the toast.
+    /// </summary>
+    public static readonly global::GObject.Property<string, global::Adw.Toast> TitlePropertyDefinition = new("title", "Title");
+    /// <summary>
+    /// Whether to use Pango markup for Title.
+    /// 
+    /// See <see href="https://docs.gtk.org/Pango.Markup.fn_parse_markup.html"/>.
+    /// </summary>
+    public static readonly global::GObject.Property<bool, global::Adw.Toast> UseMarkupPropertyDefinition = new("use-markup", "UseMarkup");
+    /// <summary>
+    /// Emitted when user has clicked the toast button.
+    /// 
+    /// Since: 1.4
+    /// </summary>
+    public static readonly global::GObject.Signal<global::Adw.Toast> ButtonClickedSignal = new("button-clicked", "OnButtonClicked");
+    /// <summary>
+    /// Emitted when a toast is dismissed.
+    /// 
+    /// Since: 1.5
+    /// </summary>
+    public static readonly global::GObject.Signal<global::Adw.Toast> DismissedSignal = new("dismissed", "OnDismissed");
+}
