@@ -1,0 +1,49 @@
+// Stand-in for the managed Gtk binding layer, written from what src/, the example and the tests call.
+using System;
+using System.Runtime.InteropServices;
+
+namespace Gtk {
+	public interface Accessible { }
+
+	public interface Buildable { }
+
+	public interface ConstraintTarget { }
+
+	/// <summary>
+	/// A GtkWidget. Wrappers of widgets hold a toggle reference.
+	/// </summary>
+	public class Widget : GObject.Object, Accessible, Buildable, ConstraintTarget, GObject.GTypeProvider, GObject.InstanceFactory {
+		public Widget(Internal.WidgetHandle handle) : base(handle) { }
+
+		protected Widget(GObject.CreationData data) : base(data) { }
+
+		public static new GObject.Type GetGType() => Internal.Widget.GetGType();
+
+		static object GObject.InstanceFactory.Create(IntPtr handle, bool owned) {
+			var widget = new Widget(new Internal.WidgetHandle(handle));
+			GObject.Internal.InstanceCache.AddToggleRef(widget);
+			return widget;
+		}
+	}
+}
+
+namespace Gtk.Internal {
+	public class WidgetHandle : GObject.Internal.ObjectHandle {
+		public WidgetHandle(IntPtr handle) : base(handle) { }
+
+		public WidgetHandle(IntPtr handle, bool ownsHandle) : base(handle, ownsHandle) { }
+	}
+
+	public static class Widget {
+		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_get_type")]
+		public static extern nuint GetGType();
+	}
+
+	/// <summary>
+	/// GtkWidgetClass, kept opaque at its native size.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Size = 408)]
+	public struct WidgetClassData {
+		public GObject.Internal.ObjectClassData ParentClass;
+	}
+}
