@@ -13,6 +13,19 @@ namespace GLib {
 			Handle = handle;
 		}
 
+		[DllImport("libglib-2.0.so.0", EntryPoint = "g_variant_new_string")]
+		private static extern IntPtr NewStringNative(Internal.NonNullableUtf8StringHandle str);
+
+		[DllImport("libglib-2.0.so.0", EntryPoint = "g_variant_get_string")]
+		private static extern IntPtr GetStringNative(IntPtr value, IntPtr length);
+
+		public static Variant NewString(string str) {
+			using var strHandle = Internal.NonNullableUtf8StringOwnedHandle.Create(str);
+			return new Variant(new Internal.VariantOwnedHandle(Internal.VariantHandle.RefSinkPtr(NewStringNative(strHandle))));
+		}
+
+		public string GetString() => Marshal.PtrToStringUTF8(GetStringNative(Handle.DangerousGetHandle(), IntPtr.Zero))!;
+
 		public void Dispose() => Handle.Dispose();
 	}
 
@@ -43,6 +56,8 @@ namespace GLib.Internal {
 		protected static extern void Unref(IntPtr value);
 
 		public VariantOwnedHandle OwnedCopy() => new(RefSink(handle));
+
+		internal static IntPtr RefSinkPtr(IntPtr value) => RefSink(value);
 	}
 
 	public class VariantOwnedHandle : VariantHandle {

@@ -3,8 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Gtk {
-	public interface Accessible { }
-
 	public interface Buildable { }
 
 	public interface ConstraintTarget { }
@@ -24,6 +22,17 @@ namespace Gtk {
 			GObject.Internal.InstanceCache.AddToggleRef(widget);
 			return widget;
 		}
+
+		public Widget? GetFirstChild() =>
+			GObject.Internal.InstanceWrapper.WrapNullableHandle<Widget>(Internal.Widget.GetFirstChild(Handle.DangerousGetHandle()), false);
+
+		public Widget? GetNextSibling() =>
+			GObject.Internal.InstanceWrapper.WrapNullableHandle<Widget>(Internal.Widget.GetNextSibling(Handle.DangerousGetHandle()), false);
+
+		public Widget? GetParent() =>
+			GObject.Internal.InstanceWrapper.WrapNullableHandle<Widget>(Internal.Widget.GetParent(Handle.DangerousGetHandle()), false);
+
+		public bool Activate() => Internal.Widget.Activate(Handle.DangerousGetHandle());
 	}
 }
 
@@ -37,6 +46,18 @@ namespace Gtk.Internal {
 	public static class Widget {
 		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_get_type")]
 		public static extern nuint GetGType();
+
+		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_get_first_child")]
+		public static extern IntPtr GetFirstChild(IntPtr widget);
+
+		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_get_next_sibling")]
+		public static extern IntPtr GetNextSibling(IntPtr widget);
+
+		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_get_parent")]
+		public static extern IntPtr GetParent(IntPtr widget);
+
+		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_activate")]
+		public static extern bool Activate(IntPtr widget);
 	}
 
 	/// <summary>
