@@ -4,7 +4,7 @@ namespace Adw
 	using System.Runtime.InteropServices;
 
 	[global::GObject.HandleAttribute<global::Adw.Internal.WrapLayoutHandle>]
-	public class WrapLayout : global::Gtk.LayoutManager, global::Gtk.Orientable
+	public partial class WrapLayout : global::Gtk.LayoutManager, global::Gtk.Orientable
 	{
 		/// <summary>
 		/// The handle is cast to the base handle type so the LayoutManager base stores it. Every
@@ -69,6 +69,10 @@ namespace Adw
 			};
 		}
 
+		/// <summary>
+		/// Hides the inherited GetGType so callers get this class's registered type and not the
+		/// layout manager base type.
+		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Generated code")]
 		public static new global::GObject.Type GetGType() => Adw.Internal.WrapLayout.GetGType();
 
@@ -122,6 +126,10 @@ namespace Adw
 
 		#region Orientable
 
+		/// <summary>
+		/// Orientation is read through the orientable interface entry points, not through a
+		/// wrap-layout specific call.
+		/// </summary>
 		public global::Gtk.Orientation GetOrientation() => global::Gtk.Internal.Orientable.GetOrientation(Handle.DangerousGetHandle());
 
 		public void SetOrientation(global::Gtk.Orientation orientation) => global::Gtk.Internal.Orientable.SetOrientation(Handle.DangerousGetHandle(), orientation);
@@ -140,6 +148,10 @@ namespace Adw
 		/// <summary>
 		/// Gets the alignment for a row.
 		/// </summary>
+		/// <remarks>
+		/// Every member marked 1.7 calls native entry points that the loaded library must export,
+		/// or the call fails when it is first made.
+		/// </remarks>
 		[Version ("1.7")]
 		public float GetAlign()
 		{
@@ -168,6 +180,8 @@ namespace Adw
 		[Version ("1.7")]
 		public global::Adw.LengthUnit GetChildSpacingUnit()
 		{
+			// Enum results come straight from native code unchecked, so a value outside the
+			// declared members passes through unchanged.
 			global::Adw.LengthUnit gResult = global::Adw.Internal.WrapLayout.GetChildSpacingUnit(
 				Handle.DangerousGetHandle());
 			
@@ -302,6 +316,8 @@ namespace Adw
 		[Version ("1.7")]
 		public void SetAlign(float align)
 		{
+			// The float is passed to native code as is; this wrapper applies no range check or
+			// clamping.
 			global::Adw.Internal.WrapLayout.SetAlign(
 				Handle.DangerousGetHandle(),
 				align);
@@ -313,6 +329,8 @@ namespace Adw
 		[Version ("1.7")]
 		public void SetChildSpacing(int childSpacing)
 		{
+			// Spacing values are read in the unit chosen by SetChildSpacingUnit, so change the unit
+			// and the number together.
 			global::Adw.Internal.WrapLayout.SetChildSpacing(
 				Handle.DangerousGetHandle(),
 				childSpacing);
@@ -392,6 +410,7 @@ namespace Adw
 		[Version ("1.7")]
 		public void SetNaturalLineLength(int naturalLineLength)
 		{
+			// The natural length is read in the unit set by SetNaturalLineLengthUnit.
 			global::Adw.Internal.WrapLayout.SetNaturalLineLength(
 				Handle.DangerousGetHandle(),
 				naturalLineLength);
@@ -610,7 +629,7 @@ namespace Adw
 	/// This wraps the class structure through an owned handle. The handle is fixed at construction
 	/// and never replaced.
 	/// </summary>
-	public sealed class WrapLayoutClass
+	public sealed partial class WrapLayoutClass
 	{
 		public Adw.Internal.WrapLayoutClassOwnedHandle Handle { get; }
 

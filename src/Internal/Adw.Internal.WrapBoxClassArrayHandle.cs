@@ -6,10 +6,7 @@ namespace Adw.Internal
 	/// <summary>
 	/// Zero is the only invalid pointer; ownership is chosen by the subclass.
 	/// </summary>
-	public abstract class WrapBoxClassArrayHandle : SafeHandle
+	public abstract partial class WrapBoxClassArrayHandle : SafeHandle
 	{
-		public sealed override Boolean IsInvalid => handle == IntPtr.Zero;
-
-		protected WrapBoxClassArrayHandle(Boolean ownsHandle) : base(IntPtr.Zero, ownsHandle) { }
 	}
 }

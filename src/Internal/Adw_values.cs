@@ -426,7 +426,7 @@ namespace Adw.Internal {
 	/// <summary>
 	/// Mirrors the handle classes above, but over WrapBoxClassData.
 	/// </summary>
-	public abstract class WrapBoxClassHandle : System.Runtime.InteropServices.SafeHandle {
+	public abstract partial class WrapBoxClassHandle : System.Runtime.InteropServices.SafeHandle {
 		public sealed override bool IsInvalid => this.handle == IntPtr.Zero;
 	
 		protected WrapBoxClassHandle(bool ownsHandle) : base(IntPtr.Zero, ownsHandle) 
@@ -434,9 +434,13 @@ namespace Adw.Internal {
 		}
 		
 		public Gtk.Internal.WidgetClassData GetParentClass() {
+			// Reading a closed or zero handle would dereference freed or null native memory, so
+			// this throws instead.
 			if (this.IsClosed || this.IsInvalid)
 				throw new System.InvalidOperationException("Handle is closed or invalid");
 			
+			// Copies the whole class struct out of native memory each call; the returned parent
+			// data is a snapshot.
 			return Marshal.PtrToStructure<WrapBoxClassData>(this.handle).ParentClass;
 		}
 		
@@ -446,6 +450,8 @@ namespace Adw.Internal {
 			if (ReferenceEquals(this, other))
 				return true;
 			
+			// Two distinct wrappers are equal when they point at the same native struct, matching
+			// GetHashCode.
 			return this.handle.Equals(other.handle);
 		}
 		
@@ -521,7 +527,7 @@ namespace Adw.Internal {
 		}
 	}
 	
-	public abstract class WrapBoxClassArrayHandle : System.Runtime.InteropServices.SafeHandle {
+	public abstract partial class WrapBoxClassArrayHandle : System.Runtime.InteropServices.SafeHandle {
 		public sealed override bool IsInvalid => this.handle == IntPtr.Zero;
 	
 		protected WrapBoxClassArrayHandle(bool ownsHandle) : base(IntPtr.Zero, ownsHandle) 
@@ -725,7 +731,7 @@ namespace Adw.Internal {
 	public class WrapLayoutClass {
 	}
 	
-	public abstract class WrapLayoutClassHandle : System.Runtime.InteropServices.SafeHandle {
+	public abstract partial class WrapLayoutClassHandle : System.Runtime.InteropServices.SafeHandle {
 		public sealed override bool IsInvalid => this.handle == IntPtr.Zero;
 	
 		protected WrapLayoutClassHandle(bool ownsHandle) : base(IntPtr.Zero, ownsHandle) 
@@ -736,9 +742,12 @@ namespace Adw.Internal {
 		/// The parent here is the layout manager class, not the widget class.
 		/// </summary>
 		public Gtk.Internal.LayoutManagerClassData GetParentClass() {
+			// Throws rather than read through a closed or null pointer.
 			if (this.IsClosed || this.IsInvalid)
 				throw new System.InvalidOperationException("Handle is closed or invalid");
 			
+			// Copies the native struct on every call, so the result does not track later native
+			// changes.
 			return Marshal.PtrToStructure<WrapLayoutClassData>(this.handle).ParentClass;
 		}
 		
@@ -748,6 +757,7 @@ namespace Adw.Internal {
 			if (ReferenceEquals(this, other))
 				return true;
 			
+			// Equality is by native pointer, not wrapper identity, consistent with GetHashCode.
 			return this.handle.Equals(other.handle);
 		}
 		
@@ -827,7 +837,7 @@ namespace Adw.Internal {
 	/// Only validity is defined on this base. The unowned and owned variants add reading and
 	/// release.
 	/// </summary>
-	public abstract class WrapLayoutClassArrayHandle : System.Runtime.InteropServices.SafeHandle {
+	public abstract partial class WrapLayoutClassArrayHandle : System.Runtime.InteropServices.SafeHandle {
 		public sealed override bool IsInvalid => this.handle == IntPtr.Zero;
 	
 		protected WrapLayoutClassArrayHandle(bool ownsHandle) : base(IntPtr.Zero, ownsHandle) 

@@ -28,7 +28,20 @@ namespace GObject {
 
 		public Value(Object? value) : this(value is null ? Internal.Fundamental.Object : Internal.Object.TypeOf(value.Handle.DangerousGetHandle())) => Set(value);
 
+		/// <summary>
+		/// An enum of the registered GType named after it: Adw.JustifyMode is AdwJustifyMode.
+		/// </summary>
+		public Value(Enum value) : this(EnumType(value.GetType())) => Set(value);
+
 		public void Dispose() => Handle.Dispose();
+
+		[DllImport("libgobject-2.0.so.0", EntryPoint = "g_type_from_name")]
+		private static extern nuint TypeFromName(string name);
+
+		private static Type EnumType(System.Type type) {
+			var gtype = TypeFromName(type.Namespace + type.Name);
+			return gtype != 0 ? gtype : throw new ArgumentException($"No registered GType for {type.FullName}");
+		}
 
 		internal IntPtr Ptr => Handle.DangerousGetHandle();
 

@@ -33,6 +33,15 @@ namespace Gtk {
 			GObject.Internal.InstanceWrapper.WrapNullableHandle<Widget>(Internal.Widget.GetParent(Handle.DangerousGetHandle()), false);
 
 		public bool Activate() => Internal.Widget.Activate(Handle.DangerousGetHandle());
+
+		public LayoutManager? GetLayoutManager() =>
+			GObject.Internal.InstanceWrapper.WrapNullableHandle<LayoutManager>(Internal.Widget.GetLayoutManager(Handle.DangerousGetHandle()), false);
+
+		/// <summary>
+		/// The native call keeps the reference it is given, so one is added for the widget.
+		/// </summary>
+		public void SetLayoutManager(LayoutManager? layoutManager) =>
+			Internal.Widget.SetLayoutManager(Handle.DangerousGetHandle(), layoutManager is null ? IntPtr.Zero : GObject.Internal.Object.Ref(layoutManager.Handle.DangerousGetHandle()));
 	}
 }
 
@@ -58,6 +67,12 @@ namespace Gtk.Internal {
 
 		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_activate")]
 		public static extern bool Activate(IntPtr widget);
+
+		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_get_layout_manager")]
+		public static extern IntPtr GetLayoutManager(IntPtr widget);
+
+		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_widget_set_layout_manager")]
+		public static extern void SetLayoutManager(IntPtr widget, IntPtr layoutManager);
 	}
 
 	/// <summary>
