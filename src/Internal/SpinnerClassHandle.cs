@@ -47,4 +47,34 @@ namespace Adw.Internal {
 			return handle.GetHashCode ();
 		}
 	}
+
+	/// <summary>
+	/// AdwSpinnerClass: only the GtkWidget class.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct SpinnerClassData {
+		public Gtk.Internal.WidgetClassData ParentClass;
+	}
+
+	public class SpinnerClassOwnedHandle : SpinnerClassHandle {
+		public SpinnerClassOwnedHandle(IntPtr ptr) : base(true)
+		{
+			SetHandle(ptr);
+		}
+
+		/// <summary>
+		/// A zeroed struct in GLib memory, released with g_free.
+		/// </summary>
+		public static SpinnerClassOwnedHandle Create() {
+			var ptr = GLib.Functions.Malloc((UIntPtr)Marshal.SizeOf<SpinnerClassData>());
+			Marshal.StructureToPtr(default(SpinnerClassData), ptr, false);
+			return new SpinnerClassOwnedHandle(ptr);
+		}
+
+		protected override bool ReleaseHandle()
+		{
+			GLib.Functions.Free(handle);
+			return true;
+		}
+	}
 }

@@ -46,4 +46,34 @@ namespace Adw.Internal {
 			return handle.GetHashCode ();
 		}
 	}
+
+	/// <summary>
+	/// AdwSpinnerPaintableClass: only the GObject class.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct SpinnerPaintableClassData {
+		public GObject.Internal.ObjectClassData ParentClass;
+	}
+
+	public class SpinnerPaintableClassOwnedHandle : SpinnerPaintableClassHandle {
+		public SpinnerPaintableClassOwnedHandle(IntPtr ptr) : base(true)
+		{
+			SetHandle(ptr);
+		}
+
+		/// <summary>
+		/// A zeroed struct in GLib memory, released with g_free.
+		/// </summary>
+		public static SpinnerPaintableClassOwnedHandle Create() {
+			var ptr = GLib.Functions.Malloc((UIntPtr)Marshal.SizeOf<SpinnerPaintableClassData>());
+			Marshal.StructureToPtr(default(SpinnerPaintableClassData), ptr, false);
+			return new SpinnerPaintableClassOwnedHandle(ptr);
+		}
+
+		protected override bool ReleaseHandle()
+		{
+			GLib.Functions.Free(handle);
+			return true;
+		}
+	}
 }
