@@ -11,6 +11,7 @@
  * read the page index from the signal's argument array, and a separate class-structure type wraps
  * an owned handle and compares by it.
  */
+using System;
 using System.Runtime.InteropServices;
 
 namespace Adw {
