@@ -3,6 +3,13 @@ namespace Adw;
 using System;
 /// <summary>
 /// An animation driven by time.
+/// 
+/// <see cref="TimedAnimation"/> allows specifying easing functions to use, via the
+/// <see cref="TimedAnimation:easing"/> property.
+/// 
+/// It also supports repeating the @target multiple times, whether in the same direction
+/// or alternating back and forth via the <see cref="TimedAnimation:repeat-count"/>
+/// and <see cref="TimedAnimation:reverse"/> properties.
 /// </summary>
 [global::GObject.HandleAttribute<global::Adw.Internal.TimedAnimationHandle>]
 public sealed class TimedAnimation : global::Adw.Animation, global::GObject.GTypeProvider, global::GObject.InstanceFactory
@@ -90,6 +97,10 @@ public sealed class TimedAnimation : global::Adw.Animation, global::GObject.GTyp
         };
     }
 
+    /// <summary>
+    /// Gets the GLib type
+    /// <para>The GLib type</para>
+    /// </summary>
     public static new global::GObject.Type GetGType() => global::Adw.Internal.TimedAnimation.GetGType();
     /// <summary>
     /// Adds a toggle reference and never calls Unref. ownsHandle is not read here, so the pointer's
@@ -102,78 +113,175 @@ public sealed class TimedAnimation : global::Adw.Animation, global::GObject.GTyp
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the current alternate value.
+    /// </para>
+    /// </summary>
+    /// <returns><c>true</c> if @self is alternating, and <c>false</c> otherwise</returns>
     public bool GetAlternate()
     {
+        // Every getter and setter reads and writes native state directly; no value is cached on
+        // the managed side, so changes made from native code are seen at once.
         var result = global::Adw.Internal.TimedAnimation.GetAlternate(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the duration of @self
+    /// </para>
+    /// </summary>
+    /// <returns>the duration of @self, in milliseconds</returns>
     public uint GetDuration()
     {
+        // Duration is in milliseconds, unlike Toast.Timeout, which is in seconds.
         var result = global::Adw.Internal.TimedAnimation.GetDuration(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the easing of @self.
+    /// </para>
+    /// </summary>
+    /// <returns>the easing</returns>
     public global::Adw.Easing GetEasing()
     {
         var result = global::Adw.Internal.TimedAnimation.GetEasing(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the repeat count of @self.
+    /// </para>
+    /// </summary>
+    /// <returns>the repeat count of the animation</returns>
     public uint GetRepeatCount()
     {
+        // Returns the stored count unchanged; its meaning for zero is decided natively.
         var result = global::Adw.Internal.TimedAnimation.GetRepeatCount(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the reverse value.
+    /// </para>
+    /// </summary>
+    /// <returns><c>true</c> if @self is reverting, and <c>false</c> otherwise</returns>
     public bool GetReverse()
     {
         var result = global::Adw.Internal.TimedAnimation.GetReverse(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the starting value of the tween in @self
+    /// </para>
+    /// </summary>
+    /// <returns>the starting value of the tween</returns>
     public double GetValueFrom()
     {
         var result = global::Adw.Internal.TimedAnimation.GetValueFrom(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the ending value of the tween in @self
+    /// </para>
+    /// </summary>
+    /// <returns>the ending value of the tween</returns>
     public double GetValueTo()
     {
         var result = global::Adw.Internal.TimedAnimation.GetValueTo(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets whether or not @self is alternating.
+    /// 
+    /// Alternating animations only make sense while repeating, causing the animation
+    /// to play alternatively forward and backward.
+    /// </para>
+    /// </summary>
     public void SetAlternate(bool alternate)
     {
+        // Alternate only changes playback when the animation repeats; with a single play it has no
+        // visible effect.
         global::Adw.Internal.TimedAnimation.SetAlternate(Handle.DangerousGetHandle(), alternate);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the duration of @self
+    /// </para>
+    /// </summary>
     public void SetDuration(uint duration)
     {
+        // The value is an unsigned count of milliseconds, so a negative duration cannot be
+        // expressed; for example 250 means a quarter of a second.
         global::Adw.Internal.TimedAnimation.SetDuration(Handle.DangerousGetHandle(), duration);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the easing of @self.
+    /// 
+    /// See [enum@Adw.Easing].
+    /// </para>
+    /// </summary>
     public void SetEasing(global::Adw.Easing easing)
     {
         global::Adw.Internal.TimedAnimation.SetEasing(Handle.DangerousGetHandle(), easing);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the repeat count of @self.
+    /// </para>
+    /// </summary>
     public void SetRepeatCount(uint repeatCount)
     {
         global::Adw.Internal.TimedAnimation.SetRepeatCount(Handle.DangerousGetHandle(), repeatCount);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets whether or not @self is reverting.
+    /// 
+    /// Reverting will play the animation backward, from the end value to the starting
+    /// one.
+    /// </para>
+    /// </summary>
     public void SetReverse(bool reverse)
     {
+        // Reverse swaps the direction of travel, so with from 0 and to 100 the value moves from
+        // 100 towards 0.
         global::Adw.Internal.TimedAnimation.SetReverse(Handle.DangerousGetHandle(), reverse);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the starting value of the tween in @self
+    /// </para>
+    /// </summary>
     public void SetValueFrom(double value)
     {
+        // Changing the start value does not touch the end value; both are kept as independent
+        // doubles.
         global::Adw.Internal.TimedAnimation.SetValueFrom(Handle.DangerousGetHandle(), value);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the ending value of the tween in @self
+    /// </para>
+    /// </summary>
     public void SetValueTo(double value)
     {
         global::Adw.Internal.TimedAnimation.SetValueTo(Handle.DangerousGetHandle(), value);

@@ -42,6 +42,8 @@ public sealed class TimedAnimationClass
             return true;
         }
 
+        // Two wrappers are equal when their handles are equal. GetHashCode uses the same handle,
+        // so equal instances hash alike.
         return Handle.Equals(other.Handle);
     }
 

@@ -72,7 +72,7 @@ namespace GObject {
 		/// <summary>
 		/// Stores a managed value; null clears strings, objects, boxed values and variants.
 		/// </summary>
-		internal void Set(object? value) {
+		public void Set(object? value) {
 			var ptr = Ptr;
 			switch (Internal.Object.TypeFundamental(ValueType)) {
 				case Internal.Fundamental.String: {
