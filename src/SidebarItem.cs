@@ -164,15 +164,16 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     }
 
     /// <summary>
-    /// Gets the position of @self within its section.
+    /// Gets the position of @self within its sidebar, or within its section while that section
+    /// is in no sidebar.
     ///
-    /// Returns `GTK_INVALID_LIST_POSITION` if item is not attached to any [class@SidebarSection].
+    /// Returns 0 if item is not attached to any [class@SidebarSection].
     /// </summary>
     [VersionAttribute("1.9")]
     public uint GetIndex()
     {
-        // Unattached items return GTK_INVALID_LIST_POSITION, the largest uint, not a negative
-        // number. Compare against it before using the value as an index.
+        // Unattached items return 0, the same as the first position. Check the section before
+        // using the value as an index.
         return Adw.Internal.SidebarItem.GetIndex(Handle.DangerousGetHandle());
     }
 
@@ -188,14 +189,14 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     }
 
     /// <summary>
-    /// Gets the position of @self’s section within its sidebar.
+    /// Gets the position of @self within its section.
     ///
-    /// Returns `GTK_INVALID_LIST_POSITION` if item is not attached to any [class@SidebarSection].
+    /// Returns 0 if item is not attached to any [class@SidebarSection].
     /// </summary>
     [VersionAttribute("1.9")]
     public uint GetSectionIndex()
     {
-        // Gives the same GTK_INVALID_LIST_POSITION sentinel as GetIndex when the item is detached.
+        // Gives 0, as GetIndex does, when the item is detached.
         return Adw.Internal.SidebarItem.GetSectionIndex(Handle.DangerousGetHandle());
     }
 
