@@ -181,7 +181,7 @@ public sealed class Breakpoint : global::GObject.Object, global::Gtk.Buildable, 
 	public void SetCondition(global::Adw.BreakpointCondition? condition) 
 	{
 		// Passing null clears the condition by sending the null handle.
-		global::Adw.Internal.Breakpoint.SetCondition((this.Handle.DangerousGetHandle()), condition?.Handle ?? global::Adw.Internal.BreakpointConditionUnownedHandle.NullHandle);
+		global::Adw.Internal.Breakpoint.SetCondition((this.Handle.DangerousGetHandle()), condition?.Handle ?? (global::Adw.Internal.BreakpointConditionHandle) global::Adw.Internal.BreakpointConditionUnownedHandle.NullHandle);
 	}
 
 	public event global::GObject.SignalHandler<global::Adw.Breakpoint> OnUnapply

@@ -3,8 +3,8 @@ namespace Adw;
 using System;
 
 /// <summary>
-/// Boxed native record. Disposing it releases the owned handle, and Free releases the native memory
-/// directly, so only one of the two should run for a given condition.
+/// Boxed native record. Disposing it releases the owned handle; Free releases the native memory
+/// at once and leaves nothing for Dispose to free.
 /// </summary>
 public sealed class BreakpointCondition : global::GLib.BoxedRecord, global::GObject.GTypeProvider, global::GObject.InstanceFactory, global::System.IEquatable<BreakpointCondition>, global::System.IDisposable
 {
@@ -149,9 +149,9 @@ public sealed class BreakpointCondition : global::GLib.BoxedRecord, global::GObj
 		// The UTF-8 buffer is released when the method returns, after the native parse has
 		// finished with it.
 		using var str_owned = global::GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(str);
-		// The result is wrapped without checking for an invalid handle, even though the signature
-		// allows null.
-		return new global::Adw.BreakpointCondition(global::Adw.Internal.BreakpointCondition.Parse(str_owned));
+		// A string that does not parse gives NULL, which comes back as null.
+		var handle = global::Adw.Internal.BreakpointCondition.Parse(str_owned);
+		return handle.IsInvalid ? null : new global::Adw.BreakpointCondition(handle);
 	}
 
 	/// <summary>
@@ -174,6 +174,7 @@ public sealed class BreakpointCondition : global::GLib.BoxedRecord, global::GObj
 	public void Free() 
 	{
 		global::Adw.Internal.BreakpointCondition.Free(Handle);
+		Handle.SetHandleAsInvalid();
 	}
 
 	/// <summary>
@@ -183,7 +184,7 @@ public sealed class BreakpointCondition : global::GLib.BoxedRecord, global::GObj
 	/// the new string
 	/// </returns>
 	[global::GObject.VersionAttribute("1.4")]
-	public string ToString() 
+	public override string ToString() 
 	{
 		// ConvertToString turns the native string returned by the call into a managed string.
 		return global::Adw.Internal.BreakpointCondition.ToString(Handle).ConvertToString();
