@@ -1,7 +1,7 @@
 namespace Adw;
 
 [GObject.HandleAttribute<Adw.Internal.ToggleGroupHandle>]
-public sealed class ToggleGroup : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject.GTypeProvider, System.IDisposable, Gtk.Buildable, Gtk.ConstraintTarget, Gtk.Orientable, GObject.InstanceFactory
+public sealed partial class ToggleGroup : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject.GTypeProvider, System.IDisposable, Gtk.Buildable, Gtk.ConstraintTarget, Gtk.Orientable, GObject.InstanceFactory
 {
     protected internal ToggleGroup(Adw.Internal.ToggleGroupHandle handle) : base(handle)
     {
@@ -141,6 +141,7 @@ public sealed class ToggleGroup : Gtk.Widget, Gtk.Accessible, GObject.NativeObje
     [Version("4.10")]
     public bool GetBounds(out int x, out int y, out int width, out int height)
     {
+        // When the result is false, the out values carry no usable bounds.
         var retval = Gtk.Internal.Accessible.GetBounds(Handle.DangerousGetHandle(), out x, out y, out width, out height);
         return retval;
     }
@@ -249,6 +250,8 @@ public sealed class ToggleGroup : Gtk.Widget, Gtk.Accessible, GObject.NativeObje
         // This extra reference is the one handed to the group, so the reference held by the
         // managed Toggle stays valid once the group owns the toggle.
         GObject.Internal.Object.Ref(toggle.Handle.DangerousGetHandle());
+        // The toggle is appended after the existing ones, so its index equals the toggle count
+        // before the call.
         Internal.ToggleGroup.Add(Handle.DangerousGetHandle(), toggle.Handle.DangerousGetHandle());
     }
 
@@ -343,6 +346,7 @@ public sealed class ToggleGroup : Gtk.Widget, Gtk.Accessible, GObject.NativeObje
     [Version("1.7")]
     public void Remove(Toggle toggle)
     {
+        // No reference is dropped here; the group releases the one it took in Add.
         Internal.ToggleGroup.Remove(Handle.DangerousGetHandle(), toggle.Handle.DangerousGetHandle());
     }
 
@@ -361,6 +365,8 @@ public sealed class ToggleGroup : Gtk.Widget, Gtk.Accessible, GObject.NativeObje
     [Version("1.7")]
     public void SetActive(uint active)
     {
+        // Active is a position, so it refers to a different toggle after an earlier toggle is
+        // removed.
         Internal.ToggleGroup.SetActive(Handle.DangerousGetHandle(), active);
     }
 

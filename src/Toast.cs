@@ -5,13 +5,14 @@ using System;
 /// Toasts are light-weight bits of UI for displaying information.
 /// </summary>
 [global::GObject.HandleAttribute<global::Adw.Internal.ToastHandle>]
-public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvider, global::GObject.InstanceFactory
+public sealed partial class Toast : global::GObject.Object, global::GObject.GTypeProvider, global::GObject.InstanceFactory
 {
     protected internal Toast(global::Adw.Internal.ToastHandle handle) : base(handle) { }
     /// <summary>
     /// Regular C# constructors on native classes will be removed in a future version.
     /// Please see the linked documentation for more details. It contains scenarios and possible solutions to prepare for the upcoming changes.
     /// </summary>
+    /// <param name="constructArguments">The construct arguments</param>
     [global::System.Obsolete("Regular C# constructors on native classes will be removed in a future version. Please see the linked documentation for more details. It contains scenarios and possible solutions to prepare for the upcoming changes.", DiagnosticId = "GirCore1007", UrlFormat = "https://gircore.github.io/docs/integration/diagnostic/1007.html")]
     public Toast(params global::GObject.ConstructArgument[] constructArguments) : this(CreateLegacy(constructArguments)) { }
 
@@ -31,6 +32,12 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         return (Toast) global::GObject.Internal.InstanceWrapper.WrapHandle<Toast>(ptr, ownsHandle);
     }
 
+    /// <summary>
+    /// <para>
+    /// Creates a new <see cref="Toast"/>.
+    /// </para>
+    /// </summary>
+    /// <returns>a new <see cref="Toast"/></returns>
     public static Toast New(string title)
     {
         // title must not be null. Its native UTF-8 copy is freed when the method returns, after
@@ -75,6 +82,10 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         };
     }
 
+    /// <summary>
+    /// Gets the GLib type
+    /// <para>The GLib type</para>
+    /// </summary>
     public static new global::GObject.Type GetGType() => global::Adw.Internal.Toast.GetGType();
     /// <summary>
     /// Wraps and adds a toggle reference without calling Unref. ownsHandle is not read.
@@ -86,11 +97,27 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Dismisses the toast.
+    /// 
+    /// If the toast is not currently shown, or dismissed already, this function
+    /// does nothing.
+    /// </para>
+    /// </summary>
     public void Dismiss()
     {
         global::Adw.Internal.Toast.Dismiss(Handle.DangerousGetHandle());
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the action name for @self
+    /// </para>
+    /// </summary>
+    /// <returns>
+    /// the action name for @self
+    /// </returns>
     public string GetActionName()
     {
         var result = global::Adw.Internal.Toast.GetActionName(Handle.DangerousGetHandle());
@@ -98,6 +125,14 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         return target_;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the action target value for @self
+    /// </para>
+    /// </summary>
+    /// <returns>
+    /// the action target value for @self
+    /// </returns>
     public global::GLib.Variant GetActionTargetValue()
     {
         var result = global::Adw.Internal.Toast.GetActionTargetValue(Handle.DangerousGetHandle());
@@ -107,6 +142,14 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         return target_;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the button label for @self
+    /// </para>
+    /// </summary>
+    /// <returns>
+    /// the button label for @self
+    /// </returns>
     public string GetButtonLabel()
     {
         var result = global::Adw.Internal.Toast.GetButtonLabel(Handle.DangerousGetHandle());
@@ -115,7 +158,11 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
     }
     /// <summary>
     /// since: 1.2
+    /// <para>
+    /// Gets the custom title widget to be shown on the toast.
+    /// </para>
     /// </summary>
+    /// <returns>the custom title</returns>
     [Version("1.2")]
     public global::Gtk.Widget GetCustomTitle()
     {
@@ -126,18 +173,40 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         return target_;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the priority for @self
+    /// </para>
+    /// </summary>
+    /// <returns>
+    /// the priority for @self
+    /// </returns>
     public global::Adw.ToastPriority GetPriority()
     {
         var result = global::Adw.Internal.Toast.GetPriority(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the timeout for @self.
+    /// </para>
+    /// </summary>
+    /// <returns>the timeout for @self</returns>
     public uint GetTimeout()
     {
         var result = global::Adw.Internal.Toast.GetTimeout(Handle.DangerousGetHandle());
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Gets the title for @self
+    /// </para>
+    /// </summary>
+    /// <returns>
+    /// the title for @self
+    /// </returns>
     public string GetTitle()
     {
         var result = global::Adw.Internal.Toast.GetTitle(Handle.DangerousGetHandle());
@@ -146,7 +215,11 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
     }
     /// <summary>
     /// since: 1.4
+    /// <para>
+    /// Gets whether @self button label is shown as Pango markup.
+    /// </para>
     /// </summary>
+    /// <returns><c>true</c> if @self is showing Pango markup, <c>false</c> if not</returns>
     [Version("1.4")]
     public bool GetUseMarkup()
     {
@@ -154,6 +227,11 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         return result;
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets an action to be activated when @self's button is clicked.
+    /// </para>
+    /// </summary>
     public void SetActionName(string? actionName)
     {
         // A null name is passed through as a null pointer. The native string is freed after the
@@ -162,12 +240,22 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         global::Adw.Internal.Toast.SetActionName(Handle.DangerousGetHandle(), actionName_native);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the target value of @self's action
+    /// </para>
+    /// </summary>
     public void SetActionTargetValue(global::GLib.Variant? actionTarget)
     {
         // A null variant is passed as the null handle, which clears the action target.
         global::Adw.Internal.Toast.SetActionTargetValue(Handle.DangerousGetHandle(), actionTarget?.Handle ?? global::GLib.Internal.VariantUnownedHandle.NullHandle);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the label to be shown on @self's button.
+    /// </para>
+    /// </summary>
     public void SetButtonLabel(string? buttonLabel)
     {
         using var buttonLabel_native = global::GLib.Internal.NullableUtf8StringOwnedHandle.Create(buttonLabel);
@@ -175,6 +263,11 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
     }
     /// <summary>
     /// since: 1.2
+    /// <para>
+    /// Sets the custom title for the toast.
+    /// 
+    /// If this is set, the title label isn't shown.
+    /// </para>
     /// </summary>
     [Version("1.2")]
     public void SetCustomTitle(global::Gtk.Widget? widget)
@@ -184,6 +277,11 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         global::Adw.Internal.Toast.SetCustomTitle(Handle.DangerousGetHandle(), widget is null ? IntPtr.Zero : ((global::GObject.Object) widget).Handle.DangerousGetHandle());
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets a detailed action to be activated when @self's button is clicked.
+    /// </para>
+    /// </summary>
     public void SetDetailedActionName(string? detailedActionName)
     {
         using var detailedActionName_native = global::GLib.Internal.NullableUtf8StringOwnedHandle.Create(detailedActionName);
@@ -192,16 +290,31 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
         global::Adw.Internal.Toast.SetDetailedActionName(Handle.DangerousGetHandle(), detailedActionName_native);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the priority for @self
+    /// </para>
+    /// </summary>
     public void SetPriority(global::Adw.ToastPriority priority)
     {
         global::Adw.Internal.Toast.SetPriority(Handle.DangerousGetHandle(), priority);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the timeout in seconds for @self.
+    /// </para>
+    /// </summary>
     public void SetTimeout(uint timeout)
     {
         global::Adw.Internal.Toast.SetTimeout(Handle.DangerousGetHandle(), timeout);
     }
 
+    /// <summary>
+    /// <para>
+    /// Sets the title for @self
+    /// </para>
+    /// </summary>
     public void SetTitle(string title)
     {
         using var title_native = global::GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(title);
@@ -209,6 +322,9 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
     }
     /// <summary>
     /// since: 1.4
+    /// <para>
+    /// Sets whether to use Pango markup for the toast label.
+    /// </para>
     /// </summary>
     [Version("1.4")]
     public void SetUseMarkup(bool useMarkup)
@@ -228,6 +344,8 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
 
     /// <summary>
     /// The label of the button.
+    /// 
+    /// Setting this property to a non-null value makes the toast show a button.
     /// </summary>
     public string? ButtonLabel
     {
@@ -290,6 +408,9 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
     /// <summary>
     /// Emitted when user has clicked the toast button.
     /// 
+    /// You usually want to use <see cref="Toast::action-name"/> or
+    /// <see cref="Toast::action-target"/> properties instead.
+    /// 
     /// Since: 1.4
     /// </summary>
     public event global::GObject.SignalHandler<global::Adw.Toast> OnButtonClicked
@@ -300,6 +421,10 @@ public sealed class Toast : global::GObject.Object, global::GObject.GTypeProvide
 
     /// <summary>
     /// Emitted when a toast is dismissed.
+    /// 
+    /// This signal may be emitted without the <see cref="Toast::button-clicked"/> having been
+    /// emitted first, if the toast timed out or was dismissed via the close button,
+    /// or it was ignored or replaced by another toast.
     /// 
     /// Since: 1.5
     /// </summary>

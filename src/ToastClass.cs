@@ -2,8 +2,11 @@ namespace Adw;
 
 using System;
 
-public sealed class ToastClass
+public sealed partial class ToastClass
 {
+    /// <summary>
+    /// The class structure handle is owned, so the wrapper is responsible for releasing it.
+    /// </summary>
     public Adw.Internal.ToastClassOwnedHandle Handle { get; }
 
     public ToastClass(Adw.Internal.ToastClassOwnedHandle handle) => Handle = handle;
@@ -15,6 +18,10 @@ public sealed class ToastClass
     {
     }
 
+    /// <summary>
+    /// Wrappers compare equal when their handles are equal, even if they are distinct managed
+    /// objects.
+    /// </summary>
     public bool Equals(ToastClass other)
     {
         if(other is null)
@@ -29,5 +36,8 @@ public sealed class ToastClass
     /// </summary>
     public override bool Equals(object obj) => ReferenceEquals(this, obj) || Equals(obj as ToastClass);
 
+    /// <summary>
+    /// Consistent with Equals, which also compares handles only.
+    /// </summary>
     public override int GetHashCode() => Handle.GetHashCode();
 }

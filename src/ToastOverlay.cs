@@ -37,8 +37,8 @@ public sealed class ToastOverlay : Gtk.Widget, Gtk.Accessible, GObject.NativeObj
     /// <returns>a new <see cref="ToastOverlay"/></returns>
     public static ToastOverlay New()
     {
-        // Like TimedAnimation.New, this passes ownsHandle false, so the wrapper does not take over
-        // the reference returned by the native constructor; Toast.New passes true instead.
+        // This passes ownsHandle false, so the wrapper does not take over the floating reference
+        // returned by the native constructor; a parent sinks it.
         return ToastOverlay.CreateIntern(Adw.Internal.ToastOverlay.New(), false);
     }
 

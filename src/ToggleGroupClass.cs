@@ -5,7 +5,7 @@ namespace Adw
 	using static GObject.Internal.ObjectExtensions;
 
 	/// <include file="Docs.xml" path="/docs/member[@name='ToggleGroupClass']/*" />
-	public sealed class ToggleGroupClass
+	public sealed partial class ToggleGroupClass
 	{
 		/// <include file="Docs.xml" path="/docs/member[@name='ToggleGroupClass.Handle']/*" />
 		public Adw.Internal.ToggleGroupClassOwnedHandle Handle { get; }
@@ -17,6 +17,9 @@ namespace Adw
 		public ToggleGroupClass() : this (Adw.Internal.ToggleGroupClassOwnedHandle.Create()) {}
 
 		/// <include file="Docs.xml" path="/docs/member[@name='ToggleGroupClass.Equals(Adw.ToggleGroupClass?)']/*" />
+		/// <summary>
+		/// Two wrappers count as equal when they are the same object or hold equal handles.
+		/// </summary>
 		public bool Equals(ToggleGroupClass? other)
 		{
 			// Equality is by handle, so two wrappers over the same class structure compare equal.
