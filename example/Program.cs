@@ -1,16 +1,30 @@
 using System;
 
-// Opens a window and prints the style manager's state. With a number of seconds as its
-// argument it quits by itself after that time.
+// Opens a window with a toast over a group of two toggles and prints their state. With a
+// number of seconds as its argument it quits by itself after that time.
 var app = Adw.Application.New("org.example.Demo", Gio.ApplicationFlags.NonUnique);
 app.OnActivate += (_, _) => {
 	var window = Gtk.Window.New();
 	window.SetApplication(app);
 	window.SetTitle("Adw example");
+
+	var toggles = Adw.ToggleGroup.New();
+	foreach (var name in new[] { "list", "grid" }) {
+		var toggle = Adw.Toggle.New();
+		toggle.Name = name;
+		toggle.Label = name;
+		toggles.Add(toggle);
+	}
+	toggles.SetActiveName("grid");
+	var overlay = Adw.ToastOverlay.New();
+	overlay.SetChild(toggles);
+	window.SetChild(overlay);
 	window.Present();
+	overlay.AddToast(Adw.Toast.New("Welcome"));
 
 	var style = app.GetStyleManager();
 	Console.WriteLine($"dark={style.Dark} scheme={style.ColorScheme} accent={style.AccentColor}");
+	Console.WriteLine($"toggles={toggles.NToggles} active={toggles.ActiveName}");
 
 	if (args.Length > 0 && uint.TryParse(args[0], out var seconds))
 		GLib.Functions.TimeoutAdd(seconds * 1000, () => {
