@@ -8,6 +8,7 @@ app.OnActivate += (_, _) => {
 	var window = Gtk.Window.New();
 	window.SetApplication(app);
 	window.SetTitle("Adw example");
+	window.SetDefaultSize(480, 360);
 
 	var toggles = Adw.ToggleGroup.New();
 	foreach (var name in new[] { "list", "grid" }) {

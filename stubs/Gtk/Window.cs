@@ -31,6 +31,9 @@ namespace Gtk {
 			Internal.Window.SetTitle(Handle.DangerousGetHandle(), titleHandle);
 		}
 
+		public void SetDefaultSize(int width, int height) =>
+			Internal.Window.SetDefaultSize(Handle.DangerousGetHandle(), width, height);
+
 		public void Present() => Internal.Window.Present(Handle.DangerousGetHandle());
 
 		public void Destroy() => Internal.Window.Destroy(Handle.DangerousGetHandle());
@@ -60,6 +63,9 @@ namespace Gtk.Internal {
 
 		[DllImport(Lib, EntryPoint = "gtk_window_set_title")]
 		public static extern void SetTitle(IntPtr window, GLib.Internal.NullableUtf8StringHandle title);
+
+		[DllImport(Lib, EntryPoint = "gtk_window_set_default_size")]
+		public static extern void SetDefaultSize(IntPtr window, int width, int height);
 
 		[DllImport(Lib, EntryPoint = "gtk_window_present")]
 		public static extern void Present(IntPtr window);
