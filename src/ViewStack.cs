@@ -7,7 +7,7 @@ namespace Adw
 	/// through ViewStackHandle and its ownership flag.
 	/// </summary>
 	[global::GObject.HandleAttribute<global::Adw.Internal.ViewStackHandle>]
-	public sealed class ViewStack : global::Gtk.Widget, global::Gtk.Accessible, global::Gtk.Buildable, global::Gtk.ConstraintTarget
+	public sealed class ViewStack : global::Gtk.Widget, global::Gtk.Accessible, global::Gtk.Buildable, global::Gtk.ConstraintTarget, global::GObject.GTypeProvider, global::GObject.InstanceFactory
 	{
 		public static global::Adw.ViewStack New()
 			{

@@ -457,11 +457,11 @@ namespace Adw.Internal {
 		public static extern nuint GetGType();
 
 		[DllImport("Adw", EntryPoint = "adw_view_stack_pages_get_selected_page")]
-		[VersionAttribute("1.4")]
+		[Adw.VersionAttribute("1.4")]
 		public static extern IntPtr GetSelectedPage(IntPtr self);
 
 		[DllImport("Adw", EntryPoint = "adw_view_stack_pages_set_selected_page")]
-		[VersionAttribute("1.4")]
+		[Adw.VersionAttribute("1.4")]
 		public static extern void SetSelectedPage(IntPtr self, IntPtr page);
 
 	}

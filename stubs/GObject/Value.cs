@@ -55,7 +55,8 @@ namespace GObject {
 				case Internal.Fundamental.Flags: return Convert(Internal.ValueNative.GetFlags(ptr), type);
 				case Internal.Fundamental.Object:
 				case Internal.Fundamental.Interface:
-					return Internal.InstanceWrapper.Wrap(type, Internal.ValueNative.GetObject(ptr), false);
+					// A getter may leave the only reference in the value, so the wrapper takes its own.
+					return Internal.InstanceWrapper.Wrap(type, Internal.ValueNative.DupObject(ptr), true);
 				case Internal.Fundamental.Variant: {
 					var variant = Internal.ValueNative.DupVariant(ptr);
 					return variant == IntPtr.Zero ? null : new GLib.Variant(new GLib.Internal.VariantOwnedHandle(variant));

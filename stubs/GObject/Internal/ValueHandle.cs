@@ -111,6 +111,7 @@ namespace GObject.Internal {
 		[DllImport(Lib, EntryPoint = "g_value_get_flags")] public static extern uint GetFlags(IntPtr value);
 		[DllImport(Lib, EntryPoint = "g_value_set_flags")] public static extern void SetFlags(IntPtr value, uint v);
 		[DllImport(Lib, EntryPoint = "g_value_get_object")] public static extern IntPtr GetObject(IntPtr value);
+		[DllImport(Lib, EntryPoint = "g_value_dup_object")] public static extern IntPtr DupObject(IntPtr value);
 		[DllImport(Lib, EntryPoint = "g_value_set_object")] public static extern void SetObject(IntPtr value, IntPtr obj);
 		[DllImport(Lib, EntryPoint = "g_value_get_boxed")] public static extern IntPtr GetBoxed(IntPtr value);
 		[DllImport(Lib, EntryPoint = "g_value_set_boxed")] public static extern void SetBoxed(IntPtr value, IntPtr boxed);
