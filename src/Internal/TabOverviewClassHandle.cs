@@ -3,6 +3,44 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Adw.Internal {
+  public abstract class TabOverviewClassHandle : SafeHandle {
+    public sealed override bool IsInvalid => handle == IntPtr.Zero;
+
+    protected TabOverviewClassHandle (bool ownsHandle) : base (IntPtr.Zero, ownsHandle)
+    {}
+
+    /// <summary>
+    /// A copy of the widget-class part of the struct. Throws when the handle is closed or invalid.
+    /// </summary>
+    public Gtk.Internal.WidgetClassData GetParentClass ()
+    {
+      if (IsClosed || IsInvalid)
+        throw new System.InvalidOperationException ("Handle is closed or invalid");
+      return Marshal.PtrToStructure<TabOverviewClassData>(handle).ParentClass;
+    }
+
+    /// <summary>
+    /// Two handles match when they point at the same native struct, whether owned or unowned.
+    /// </summary>
+    public bool Equals (TabOverviewClassHandle other)
+    {
+      if (other is null)
+        return false;
+      if (ReferenceEquals (this, other))
+        return true;
+      return handle.Equals (other.handle);
+    }
+
+    public override bool Equals (object obj)
+    {
+      if (ReferenceEquals (this, obj))
+        return true;
+      return obj is TabOverviewClassHandle other && Equals (other);
+    }
+
+    public override int GetHashCode () => handle.GetHashCode ();
+  }
+
   public class TabOverviewClassUnownedHandle : TabOverviewClassHandle {
     static TabOverviewClassUnownedHandle nullHandle = null;
     /// <summary>
