@@ -3,9 +3,13 @@ namespace Adw.Internal {
 	using System;
 	using System.Runtime.InteropServices;
 
-	public class AboutWindow
+	public partial class AboutWindow
 	{
     /// <summary>GType of the AboutWindow class.</summary>
+		/// <remarks>
+		/// Returns the widget's registered GType; nuint matches the pointer-sized GType, so the
+		/// value can be handed on to GObject type checks or object construction.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_get_type")]
 		public static extern nuint GetGType ();
 
@@ -19,6 +23,11 @@ namespace Adw.Internal {
 	/// <param name="self">- the `AdwAboutWindow` instance to add an acknowledgement to</param>
 	/// <param name="name">The section's name, or null</param>
 	/// <param name="people">Credits for the application</param>
+		/// <remarks>
+		/// Appends an acknowledgement section. The name handle is nullable, so a section can have
+		/// no heading. People must be a null-terminated array, so an empty list is an array holding
+		/// only the terminator.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_add_acknowledgement_section"), VersionAttribute("1.2")]
 		public static extern void AddAcknowledgementSection (System.IntPtr self, GLib.Internal.NullableUtf8StringHandle name, GLib.Internal.Utf8StringArrayNullTerminatedHandle people);
 
@@ -30,6 +39,10 @@ namespace Adw.Internal {
 	/// <param name="self">- the `AdwAboutWindow` instance to add a credit section to</param>
 	/// <param name="name">The section's name, or null</param>
 	/// <param name="people">the recipients of the credit</param>
+		/// <remarks>
+		/// Takes the same parameters under the same rules as the acknowledgement call, but the
+		/// people go into a credits section.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_add_credit_section"), VersionAttribute("1.2")]
 		public static extern void AddCreditSection (System.IntPtr self, GLib.Internal.NullableUtf8StringHandle name, GLib.Internal.Utf8StringArrayNullTerminatedHandle people);
 
@@ -55,6 +68,10 @@ namespace Adw.Internal {
 	/// <param name="self">an `AboutWindow`</param>
 	/// <param name="title">the title to the link destination</param>
 	/// <param name="url">the URL of the link destination</param>
+		/// <remarks>
+		/// Adds a link row; both title and url are non-nullable handles, so a null value has to be
+		/// ruled out before this call.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_add_link"), VersionAttribute("1.2")]
 		public static extern void AddLink (System.IntPtr self, GLib.Internal.NonNullableUtf8StringHandle title, GLib.Internal.NonNullableUtf8StringHandle url);
 
@@ -63,6 +80,11 @@ namespace Adw.Internal {
 	/// <parameter name="self">The window to get the application icon from.</parameter>
 	/// </para></summary>
 	/// <param name="self">- the `AdwAboutWindow` instance</param>
+		/// <remarks>
+		/// The string getters from here on return unowned handles because the window keeps
+		/// ownership of the text, so a caller that needs the value after the window changes or is
+		/// destroyed must copy it out first.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_get_application_icon"), VersionAttribute("1.2")]
 		public static extern GLib.Internal.NonNullableUtf8StringUnownedHandle GetApplicationIcon (System.IntPtr self);
 
@@ -79,6 +101,10 @@ namespace Adw.Internal {
 	/// <parameter name="self">The window to get the artists from.</parameter>
 	/// </para></summary>
 	/// <param name="self">- the `AdwAboutWindow` instance</param>
+		/// <remarks>
+		/// Returns the artists list as an unowned null-terminated array; the designers, developers
+		/// and documenters getters share this handle type and its ownership rule.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_get_artists"), VersionAttribute("1.2")]
 		public static extern GLib.Internal.Utf8StringArrayNullTerminatedUnownedHandle GetArtists (System.IntPtr self);
 
@@ -111,6 +137,10 @@ namespace Adw.Internal {
 	/// <parameter name="self">The window to get filename for debugging information from.</parameter>
 	/// </para></summary>
 	/// <param name="self">- the `AdwAboutWindow` instance</param>
+		/// <remarks>
+		/// Returns the file name offered when the debug info is saved, kept apart from the debug
+		/// text read by GetDebugInfo.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_get_debug_info_filename"), VersionAttribute("1.2")]
 		public static extern GLib.Internal.NonNullableUtf8StringUnownedHandle GetDebugInfoFilename (System.IntPtr self);
 
@@ -161,6 +191,9 @@ namespace Adw.Internal {
 	/// <parameter name="self">The window to get the license text from.</parameter>
 	/// </para></summary>
 	/// <param name="self">- the `AdwAboutWindow` instance</param>
+		/// <remarks>
+		/// Returns the free license text, which is separate from the enum read by GetLicenseType.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_get_license"), VersionAttribute("1.2")]
 		public static extern GLib.Internal.NonNullableUtf8StringUnownedHandle GetLicense (System.IntPtr self);
 
@@ -170,6 +203,10 @@ namespace Adw.Internal {
 	/// <parameter name="self">The window to get the license type from.</parameter>
 	/// </para></summary>
 	/// <param name="self">- the `AdwAboutWindow` instance</param>
+		/// <remarks>
+		/// The Gtk.License result is marshalled as its underlying integer, so a value the managed
+		/// enum does not name still comes back as a number.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_get_license_type"), VersionAttribute("1.2")]
 		public static extern Gtk.License GetLicenseType (System.IntPtr self);
 
@@ -233,6 +270,10 @@ namespace Adw.Internal {
 	/// </para></summary>
 	/// <param name="self">- the `AdwAboutWindow` instance</param>
 	/// <param name="applicationIcon">the new icon</param>
+		/// <remarks>
+		/// The setters from here on take non-nullable string handles, unlike the nullable
+		/// parameters of the section calls, so null has to be excluded before the handle is built.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_set_application_icon"), VersionAttribute("1.2")]
 		public static extern void SetApplicationIcon (System.IntPtr self, GLib.Internal.NonNullableUtf8StringHandle applicationIcon);
 
@@ -255,6 +296,10 @@ namespace Adw.Internal {
 	/// </para></summary>
 	/// <param name="self">- the `AdwAboutWindow` instance</param>
 	/// <param name="artists">the nullable array of strings</param>
+		/// <remarks>
+		/// Replaces the whole artists list with a null-terminated array rather than appending to
+		/// it; the designers, developers and documenters setters follow the same rule.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_set_artists"), VersionAttribute("1.2")]
 		public static extern void SetArtists (System.IntPtr self, GLib.Internal.Utf8StringArrayNullTerminatedHandle artists);
 
@@ -364,6 +409,10 @@ namespace Adw.Internal {
 	/// </para></summary>
 	/// <param name="self">- the `AdwAboutWindow` instance</param>
 	/// <param name="license">the new license text</param>
+		/// <remarks>
+		/// SetLicense stores free text while SetLicenseType stores the enum; these are separate
+		/// calls, so a caller setting both has to keep them consistent.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_set_license"), VersionAttribute("1.2")]
 		public static extern void SetLicense (System.IntPtr self, GLib.Internal.NonNullableUtf8StringHandle license);
 
@@ -441,6 +490,10 @@ namespace Adw.Internal {
 
 		/// <summary>Constructs a new about window.</summary>
 	/// <returns>the newly created #AdwAboutWindow</returns>
+		/// <remarks>
+		/// Creates an empty about window. The returned raw pointer is the self argument for every
+		/// other call, and nothing in this class wraps or releases it.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_new"), VersionAttribute("1.2")]
 		public static extern System.IntPtr New ();
 
@@ -457,6 +510,11 @@ namespace Adw.Internal {
 	/// </para></summary>
 	/// <param name="resourcePath">the path of the resource to load</param>
 	/// <param name="releaseNotesVersion">version to jump to in the release notes. Must follow the version numbering scheme of metainfo. For most applications, this should be set to null.</param>
+		/// <remarks>
+		/// Builds a window pre-filled from AppStream metadata found at a resource path;
+		/// releaseNotesVersion is nullable. It is tagged 1.4 rather than 1.2, so it needs a newer
+		/// native library than the other calls.
+		/// </remarks>
 		[DllImport ("Adw", EntryPoint = "adw_about_window_new_from_appdata"), VersionAttribute("1.4")]
 		public static extern System.IntPtr NewFromAppdata (GLib.Internal.NonNullableUtf8StringHandle resourcePath, GLib.Internal.NullableUtf8StringHandle releaseNotesVersion);
 	}

@@ -5,7 +5,7 @@
 
 namespace Adw.Internal
 {
-    public class AboutWindowClass
+    public partial class AboutWindowClass
     {
     }
 }

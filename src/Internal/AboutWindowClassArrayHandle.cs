@@ -1,40 +1,57 @@
 /*
  * Handles contiguous native arrays of about-window class structs. The unowned handle turns such an
  * array into managed wrappers by copying each element into its own owned block. The owned handle
- * builds a fresh native array from managed wrappers and frees it with GLib's free when released.
+ * builds a fresh native array from managed wrappers and frees it when released.
  */
 using System;
 using System.Runtime.InteropServices;
 
 namespace Adw.Internal {
 
+	///<summary>The opaque object representing a [] <see cref="AboutWindow"/> class.</summary>
 	public abstract class AboutWindowClassArrayHandle : SafeHandle {
 
+		///<summary>Checks if the handle is invalid.</summary>
+		///<returns>True if the handle must be considered invalid, otherwise false.</returns>
 		public sealed override bool IsInvalid {
 			get { return this.handle == IntPtr.Zero; }
 		}
 
+		/// <summary>
+		/// Zero stands for NULL here, so a new handle is invalid until a pointer is set.
+		/// </summary>
 		protected AboutWindowClassArrayHandle (bool ownsHandle) : base (IntPtr.Zero, ownsHandle) {
 		}
 	}
 
+	///<summary>The opaque object representing a [] <see cref="AboutWindow"/> class.</summary>
 	public class AboutWindowClassArrayUnownedHandle : AboutWindowClassArrayHandle {
+		/// <summary>
+		/// A single shared NULL array handle, created when first accessed.
+		/// </summary>
 		static AboutWindowClassArrayUnownedHandle nullHandle;
 #pragma warning disable CS0169
 		int length;
 #pragma warning restore CS0169
+		///<summary>Returns a unowned handle representing a NULL pointer.</summary>
 		public static AboutWindowClassArrayUnownedHandle NullHandle => nullHandle ?? (nullHandle = new AboutWindowClassArrayUnownedHandle ());
 
 		internal AboutWindowClassArrayUnownedHandle () : base (false) {}
 
+		///<summary>Initializes a new instance of <see cref="AboutWindowClassArrayUnownedHandle"/>. Pointers marked as unowned are owned by the "C" side and will be freed automatically when no longer used without requiring any additional action from the "C#" side.</summary>
+		///<param name="ptr">The raw pointer value to be represented by the handle.</param>
 		public AboutWindowClassArrayUnownedHandle (IntPtr ptr, int length) : base (false)
 		{
 			this.length = length;
 			SetHandle (ptr);
 		}
 
+		///<summary>Returns a array containing the values from the handle. It will throw an exception if the handle is invalid.</summary>
+		///<param name="length">The length of the array.</param>
 		public Adw.AboutWindowClass[] ToArray (int length)
 		{
+			// Null from ToNullableArray only happens for an invalid handle, which becomes an
+			// exception here.
 			return ToNullableArray (length) ?? throw new System.InvalidOperationException ("Handle is invalid");
 		}
 
@@ -58,42 +75,23 @@ namespace Adw.Internal {
 			return elems;
 		}
 
+		///<summary>This must be not called as it could result on data being freed while it is still being used by the "C" library.</summary>
+		///<exception cref="System.Exception">The function was called.</exception>
 		protected override bool ReleaseHandle ()
 		{
+			// This array memory is owned by the C side and must not be freed here.
 			throw new System.Exception ("UnownedHandle must not be freed");
 		}
 	}
 
-	public class AboutWindowClassArrayOwnedHandle : AboutWindowClassArrayHandle {
+	public partial class AboutWindowClassArrayOwnedHandle : AboutWindowClassArrayHandle {
 
+		/// <summary>
+		/// Reached only through Create, so the pointer always comes from AllocHGlobal.
+		/// </summary>
 		AboutWindowClassArrayOwnedHandle (IntPtr ptr) : base (true)
 		{
 			SetHandle (ptr);
-		}
-
-		/// <summary>
-		/// Allocates data.Length struct-sized slots and copies each wrapper's struct bytes into
-		/// them in order, so element i lands i struct sizes past the start.
-		/// </summary>
-		public unsafe static AboutWindowClassArrayOwnedHandle Create (Adw.AboutWindowClass[] data)
-		{
-			var elemSize = Marshal.SizeOf<AboutWindowClassData> ();
-			var ptr = (AboutWindowClassData*) GLib.Functions.MallocN ((nuint) data.Length, (nuint) elemSize);
-
-			var dstPtr = ptr;
-			for (int i = 0; i < data.Length; i++) {
-				var srcPtr = (AboutWindowClassData*) data[i].Handle.DangerousGetHandle ();
-				Buffer.MemoryCopy (srcPtr, dstPtr, elemSize, elemSize);
-				dstPtr++;
-			}
-
-			return new AboutWindowClassArrayOwnedHandle ((IntPtr) ptr);
-		}
-
-		protected override bool ReleaseHandle ()
-		{
-			GLib.Functions.Free (handle);
-			return true;
 		}
 	}
 }

@@ -10,12 +10,17 @@ using System.Runtime.InteropServices;
 
 namespace Adw.Internal {
 
-	public abstract class AboutWindowClassHandle : SafeHandle {
+	public abstract partial class AboutWindowClassHandle : SafeHandle {
 
+		///<summary>Checks if the handle is invalid.</summary>
+		///<returns>True if the handle must be considered invalid, otherwise false.</returns>
 		public sealed override bool IsInvalid {
 			get { return this.handle == IntPtr.Zero; }
 		}
 
+		/// <summary>
+		/// Zero means NULL, so a fresh handle is invalid until a pointer is set.
+		/// </summary>
 		protected AboutWindowClassHandle (bool ownsHandle) : base (IntPtr.Zero, ownsHandle) {
 		}
 
@@ -54,26 +59,38 @@ namespace Adw.Internal {
 
 		public override int GetHashCode ()
 		{
+			// Hashes the address, which matches Equals; it changes if the handle pointer is reset.
 			return handle.GetHashCode ();
 		}
 	}
 
+	///<summary>The opaque object representing a <see cref="AboutWindow"/> class.</summary>
 	public class AboutWindowClassUnownedHandle : AboutWindowClassHandle {
 		/// <summary>
 		/// A shared handle over the zero pointer, created on first access and reused after that.
 		/// </summary>
 		static AboutWindowClassUnownedHandle nullHandle;
+		///<summary>Returns a unowned handle representing a NULL pointer.</summary>
 		public static AboutWindowClassUnownedHandle NullHandle => nullHandle ?? (nullHandle = new AboutWindowClassUnownedHandle ());
 
+		/// <summary>
+		/// Leaves the pointer at IntPtr.Zero so the handle reports IsInvalid.
+		/// </summary>
 		internal AboutWindowClassUnownedHandle () : base (false) {}
 
+		///<summary>Initializes a new instance of <see cref="AboutWindowClassUnownedHandle"/>. Pointers marked as unowned are owned by the "C" side and will be freed automatically when no longer used without requiring any additional action from the "C#" side.</summary>
+		///<param name="ptr">The raw pointer value to be represented by the handle.</param>
 		public AboutWindowClassUnownedHandle (IntPtr ptr) : base (false)
 		{
 			SetHandle (ptr);
 		}
 
+		///<summary>Returns an owned copy of the unowned handle.</summary>
 		public AboutWindowClassOwnedHandle Copy ()
 		{
+			// The copy covers exactly the managed layout of AboutWindowClassData, including the
+			// embedded parent class struct. A separate GLib allocation, so the owned handle can free
+			// it without affecting the C-side original.
 			var len = Marshal.SizeOf<AboutWindowClassData> ();
 			return new AboutWindowClassOwnedHandle (GLib.Functions.Memdup2 (handle, unchecked ((nuint) len)));
 		}
@@ -88,22 +105,33 @@ namespace Adw.Internal {
 		}
 	}
 
+	///<summary>The opaque object representing a <see cref="AboutWindow"/> class.</summary>
 	public class AboutWindowClassOwnedHandle : AboutWindowClassHandle {
 
+		/// <summary>
+		/// Starts at IntPtr.Zero, so nothing is freed until a pointer is set.
+		/// </summary>
 		internal AboutWindowClassOwnedHandle () : base (true) {}
 
+		/// <summary>Initializes a new instance of <see cref="AboutWindowClassOwnedHandle"/>. Pointers marked as owned are owned by the "C#" side and will be freed when the handle is released.</summary>
+		/// <param name="ptr">The raw pointer value to be represented by the handle.</param>
 		public AboutWindowClassOwnedHandle (IntPtr ptr) : base (true)
 		{
 			SetHandle (ptr);
 		}
 
+		/// <summary>Allocates a new instance of the internal struct and returns a handle representing it. Must be freed with free().</summary>
+		///<returns>Handle that must be freed.</returns>
 		public static AboutWindowClassOwnedHandle Create ()
 		{
+			// Allocated with GLib Malloc to match the GLib Free call in ReleaseHandle.
 			var ptr = GLib.Functions.Malloc (unchecked((nuint) Marshal.SizeOf<AboutWindowClassData>()));
 			Marshal.StructureToPtr(new AboutWindowClassData(), ptr, false);
 			return new AboutWindowClassOwnedHandle (ptr);
 		}
 
+		///<summary>Copies the handle to the given buffer</summary>
+		///<param name="ptr">The buffer to copy the handle to.</param>
 		public void CopyTo (IntPtr ptr)
 		{
 			// Copies the struct field by field into caller memory, and passes false so that
@@ -111,14 +139,18 @@ namespace Adw.Internal {
 			Marshal.StructureToPtr(Marshal.PtrToStructure<AboutWindowClassData>(handle), ptr, false);
 		}
 
+		///<summary>Returns a copy of the handle that is no longer owned by the "C#" side, so it will not be freed automatically when no longer used and the value must be set to IntPtr.Zero manually if it must be freed.</summary>
 		public AboutWindowClassUnownedHandle UnownedCopy ()
 		{
+			// The caller is now responsible for this duplicate, since an unowned handle never
+			// frees it.
 			var len = Marshal.SizeOf<AboutWindowClassData> ();
 			return new AboutWindowClassUnownedHandle (GLib.Functions.Memdup2 (handle, unchecked ((nuint) len)));
 		}
 
 		protected override bool ReleaseHandle ()
 		{
+			// Matches the GLib Malloc and Memdup2 used to create owned handles.
 			GLib.Functions.Free (handle);
 			return true;
 		}

@@ -380,7 +380,7 @@ namespace Adw.Internal {
 				// bytes are copied. A null element throws.
 				MessageDialogClassData* handle = (MessageDialogClassData*)data[i].Handle.DangerousGetHandle();
 				System.Buffer.MemoryCopy(handle, current, dataSize, dataSize);
-				current++;
+				current = (MessageDialogClassData*)((byte*)current + dataSize);
 			}
 			return new MessageDialogClassArrayOwnedHandle((IntPtr)result);
 		}

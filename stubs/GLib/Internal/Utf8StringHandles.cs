@@ -106,6 +106,19 @@ namespace GLib.Internal {
 	public class Utf8StringArrayNullTerminatedOwnedHandle : Utf8StringArrayNullTerminatedHandle {
 		public Utf8StringArrayNullTerminatedOwnedHandle() : base(true) { }
 
+		/// <summary>
+		/// A NULL-terminated copy in GLib memory, for native code that reads the vector.
+		/// </summary>
+		public static Utf8StringArrayNullTerminatedOwnedHandle Create(string[] strings) {
+			var vector = new Utf8StringArrayNullTerminatedOwnedHandle();
+			var ptr = Functions.MallocN((nuint) strings.Length + 1, (nuint) IntPtr.Size);
+			for (var i = 0; i < strings.Length; i++)
+				Marshal.WriteIntPtr(ptr, i * IntPtr.Size, Utf8.ToGlibString(strings[i]));
+			Marshal.WriteIntPtr(ptr, strings.Length * IntPtr.Size, IntPtr.Zero);
+			vector.SetHandle(ptr);
+			return vector;
+		}
+
 		protected override bool ReleaseHandle() {
 			Utf8.FreeVector(handle);
 			return true;
