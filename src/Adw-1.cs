@@ -18,7 +18,7 @@ namespace Adw
 	/// </para>
 	/// </summary>
 	[global::GObject.HandleAttribute<global::Adw.Internal.ComboRowHandle>]
-	public class ComboRow : global::Adw.ActionRow, global::Gtk.Accessible, global::GObject.NativeObject, global::GObject.GTypeProvider, global::System.IDisposable, global::Gtk.Actionable, global::Gtk.Buildable, global::Gtk.ConstraintTarget, global::GObject.InstanceFactory
+	public partial class ComboRow : global::Adw.ActionRow, global::Gtk.Accessible, global::GObject.NativeObject, global::GObject.GTypeProvider, global::System.IDisposable, global::Gtk.Actionable, global::Gtk.Buildable, global::Gtk.ConstraintTarget, global::GObject.InstanceFactory
 	{
 		/// <summary>
 		/// Used internally by the binding to create a managed instance for an existing unmanaged instance.
@@ -784,69 +784,8 @@ namespace Adw
 	/// <summary>
 	/// Internally used class which maps the unmanaged struct of the type. shouldn&apos;t be used by applications.
 	/// </summary>
-	public sealed class ComboRowClass
+	public sealed partial class ComboRowClass
 	{
-		/// <summary>
-		/// Holds the owned handle to the class struct. Equality and hashing are based entirely on
-		/// this handle.
-		/// </summary>
-		public Adw.Internal.ComboRowClassOwnedHandle Handle { get; }
-
-		/// <summary>
-		/// Wraps an existing class-struct handle without creating a new one.
-		/// </summary>
-		public ComboRowClass(Adw.Internal.ComboRowClassOwnedHandle handle)
-		{
-			Handle = handle;
-		}
-
-		/// <summary>
-		/// Creates a fresh owned class-struct handle and passes it to the handle constructor.
-		/// </summary>
-		public ComboRowClass() : this(Adw.Internal.ComboRowClassOwnedHandle.Create())
-		{
-		}
-
-		/// <summary>
-		/// Null is never equal. The same reference is always equal. Otherwise two wrappers are
-		/// equal when their handles compare equal.
-		/// </summary>
-		public bool Equals(ComboRowClass other)
-		{
-			if(other is null)
-			{
-				return false;
-			}
-
-			if(ReferenceEquals(this, other))
-			{
-				return true;
-			}
-
-			// The handle's own Equals decides equality, so two wrappers around equal handles count
-			// as equal.
-			return Handle.Equals(other.Handle);
-		}
-
-		/// <summary>
-		/// Falls through to the typed Equals only when obj is a ComboRowClass. Any other type, and
-		/// null, returns false.
-		/// </summary>
-		public override bool Equals(object obj)
-		{
-			if(ReferenceEquals(this, obj))
-			{
-				return true;
-			}
-
-			return obj is ComboRowClass other && Equals(other);
-		}
-
-		public override int GetHashCode()
-		{
-			// The hash comes from the same handle used by Equals, so equal instances hash alike.
-			return Handle.GetHashCode();
-		}
 	}
 
 	/// <summary>
@@ -854,9 +793,12 @@ namespace Adw
 	/// compile-time concatenation that yields the same major, minor and micro numbers as the three
 	/// int constants.
 	/// </summary>
-	public class Constants
+	public partial class Constants
 	{
 		/// <summary>DURATION_INFINITE - value associated with infinite duration.</summary>
+		/// <remarks>
+		/// Largest uint value, used as a duration that never ends, so arithmetic on it can overflow.
+		/// </remarks>
 		public const uint DURATION_INFINITE = (uint) 4294967295;
 		
 		/// <summary>A number which identifies the major version of libadwaita used to build the application.</summary>

@@ -1,13 +1,7 @@
 namespace Adw;
 
-public class Constants {
-
-    public const int MAJOR_VERSION = 1;
-    public const int MICRO_VERSION = 2;
-    public const int MINOR_VERSION = 8;
-    public const string VERSION_S = @"1.8.2";
-    /// <summary>
-    /// Largest uint value, used as a duration that never ends, so arithmetic on it can overflow.
-    /// </summary>
-    public const uint DURATION_INFINITE = 4294967295;
+/// <summary>
+/// The members stand in Adw-1.cs, with the 1.9.1 version the bound API carries.
+/// </summary>
+public partial class Constants {
 }

@@ -13,7 +13,7 @@ namespace Adw.Internal {
 	/// library version 1.3. The bool values rely on default P/Invoke marshalling to map to the
 	/// native gboolean.
 	/// </summary>
-	public class ActionRow
+	public partial class ActionRow
 	{
     /// <summary>GType of the ActionRow class.</summary>
 		[DllImport ("Adw", EntryPoint = "adw_action_row_get_type")]

@@ -5,7 +5,7 @@
 
 namespace Adw.Internal
 {
-    public class ActionRowClass
+    public partial class ActionRowClass
     {
     }
 }

@@ -83,7 +83,7 @@ namespace Adw.Internal {
 			for (int i = 0; i < data.Length; i++) {
 				var srcPtr = (ActionRowClassData*) data[i].Handle.DangerousGetHandle ();
 				Buffer.MemoryCopy (srcPtr, dstPtr, elemSize, elemSize);
-				dstPtr++;
+				dstPtr = (ActionRowClassData*)((byte*)dstPtr + elemSize);
 			}
 
 			return new ActionRowClassArrayOwnedHandle ((IntPtr) ptr);

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace Adw.Internal {
 
-	public abstract class ActionRowClassHandle : SafeHandle {
+	public abstract partial class ActionRowClassHandle : SafeHandle {
 
 		public sealed override bool IsInvalid {
 			get { return this.handle == IntPtr.Zero; }
@@ -67,20 +67,25 @@ namespace Adw.Internal {
 		}
 	}
 
+	///<summary>The opaque object representing a <see cref="ActionRow"/> class.</summary>
 	public class ActionRowClassUnownedHandle : ActionRowClassHandle {
 		/// <summary>
 		/// A shared handle over the zero pointer, created on first access and then reused.
 		/// </summary>
 		static ActionRowClassUnownedHandle nullHandle;
+		///<summary>Returns a unowned handle representing a NULL pointer.</summary>
 		public static ActionRowClassUnownedHandle NullHandle => nullHandle ?? (nullHandle = new ActionRowClassUnownedHandle ());
 
 		internal ActionRowClassUnownedHandle () : base (false) {}
 
+		///<summary>Initializes a new instance of <see cref="ActionRowClassUnownedHandle"/>. Pointers marked as unowned are owned by the "C" side and will be freed automatically when no longer used without requiring any additional action from the "C#" side.</summary>
+		///<param name="ptr">The raw pointer value to be represented by the handle.</param>
 		public ActionRowClassUnownedHandle (IntPtr ptr) : base (false)
 		{
 			SetHandle (ptr);
 		}
 
+		///<summary>Returns an owned copy of the unowned handle.</summary>
 		public ActionRowClassOwnedHandle Copy ()
 		{
 			var len = Marshal.SizeOf<ActionRowClassData> ();
@@ -91,6 +96,7 @@ namespace Adw.Internal {
 		/// Unreachable through SafeHandle itself, because the handle is constructed with ownsHandle
 		/// false.
 		/// </summary>
+		///<exception cref="System.Exception">The function was called.</exception>
 		protected override bool ReleaseHandle ()
 		{
 			throw new System.Exception ("UnownedHandle must not be freed");

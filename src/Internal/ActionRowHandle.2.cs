@@ -6,7 +6,7 @@ namespace Adw.Internal;
 /// Holds a native action row pointer; ownsHandle tells the base class whether this wrapper releases
 /// it.
 /// </summary>
-public class ActionRowHandle : PreferencesRowHandle
+public partial class ActionRowHandle : PreferencesRowHandle
 {
   public ActionRowHandle(nint handle, bool ownsHandle) : base((IntPtr)(handle), ownsHandle)
   {

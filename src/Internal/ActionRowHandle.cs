@@ -4,7 +4,7 @@
 using System;
 
 namespace Adw.Internal {
-	public class ActionRowHandle : PreferencesRowHandle {
+	public partial class ActionRowHandle : PreferencesRowHandle {
 		public ActionRowHandle (IntPtr handle) : base(handle)
 		{
 		}

@@ -2,10 +2,7 @@ namespace Adw.Internal;
 
 using Adw;
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.InteropServices;
 
 public class EntryRowHandle : PreferencesRowHandle
 {
@@ -13,32 +10,15 @@ public class EntryRowHandle : PreferencesRowHandle
 	/// <summary>
 	/// Creates a native row of type T, or a subclass, with initial properties set.
 	/// </summary>
-	public static EntryRowHandle Create<T>(Dictionary<string, object?>? arg_names = null) where T : EntryRow, GObject.GTypeProvider {
-		Type gtype = typeof(T);
-		// With no dictionary, zero properties are passed and the object gets only its defaults.
-		int n_params = arg_names?.Count ?? 0;
-		PropertyInfo[] properties = gtype.GetProperties();
-		// Each key must match exactly one public property of T by name, or Single throws; the
-		// property's type picks how the value is boxed, and an unhandled type throws
-		// NotImplementedException.
-		var constructArgs = arg_names?.Select(x => new GObject.ConstructArgument { NameNativePtr = Marshal.StringToHGlobalAnsi(x.Key), Value = properties.Single(y => y.Name == x.Key) switch {
-			{ } y when y.PropertyType == typeof(string) => new GObject.Value((string)x.Value), 
-			{ } y when y.PropertyType == typeof(bool) => new GObject.Value((bool)x.Value), 
-			{ } y when y.PropertyType == typeof(int) => new GObject.Value((int)x.Value), 
-			{ } y when typeof(GObject.Object).IsAssignableFrom(y.PropertyType) => new GObject.Value((GObject.Object)x.Value), 
-			{ } y when y.PropertyType == typeof(Object) => new GObject.Value((T)x.Value), 
-			{ } y when typeof(Widget) == y.PropertyType => new GObject.Value((Widget)x.Value), 
-			{ } y when y.PropertyType.IsEnum => new GObject.Value(x.Value, GObject.GeneratedExtensions.GetGType(y.PropertyType)), 
-			var y => throw new NotImplementedException($"Don't know how to marshal type {y.PropertyType}"), 
-		}}).ToArray() ?? [];
-		var constructArgNames = constructArgs.Select(x => x.Name).ToArray();
-		var constructArgValues = constructArgs.Select(x => x.Value).ToArray();
-		IntPtr ptr = NewWithProperties(ref gtype, (uint)n_params, constructArgNames, constructArgValues);
-		EntryRowHandle obj = (EntryRowHandle)Marshaller.PtrToWidget(ptr);
-		// Property names were copied to unmanaged memory above, so they are released here, after
-		// the native object has been created from them.
-		foreach (IntPtr ptr_temp in constructArgs.Select(x => x.NameNativePtr))
-			Marshal.FreeHGlobal(ptr_temp);
-		return obj;
+	public static EntryRowHandle Create<T>(GObject.ConstructArgument[] constructArguments) where T : EntryRow, GObject.GTypeProvider {
+		// Names and values come from the same list in the same order, so index i pairs each name
+		// with its value; the names are the native property names.
+		var nativeHandle = GObject.Internal.Object.NewWithProperties(
+			type: T.GetGType(),
+			nProperties: (uint)constructArguments.Length,
+			names: GLib.Internal.Utf8StringArraySizedOwnedHandle.Create([ .. constructArguments.Select(x => x.Name)]),
+			values: GObject.Internal.ValueArray2OwnedHandle.Create([ .. constructArguments.Select(x => x.Value)]));
+		// Like New, the floating reference is left for a parent to sink.
+		return new EntryRowHandle(nativeHandle, false);
 	}
 }

@@ -64,6 +64,10 @@ namespace GObject {
 					var boxed = Internal.ValueNative.GetBoxed(ptr);
 					return boxed == IntPtr.Zero ? null : WrapBoxed(type, Internal.ValueNative.BoxedCopy(valueType, boxed));
 				}
+				case var fundamental when fundamental == Gtk.Expression.GetGType().Value: {
+					var expression = Gtk.Internal.Expression.ValueGetExpression(ptr);
+					return expression == IntPtr.Zero ? null : new Gtk.Expression(expression);
+				}
 				default:
 					return Internal.ValueNative.GetPointer(ptr);
 			}
@@ -100,6 +104,9 @@ namespace GObject {
 					break;
 				case Internal.Fundamental.Boxed:
 					Internal.ValueNative.SetBoxed(ptr, value is null ? IntPtr.Zero : BoxedPointer(value));
+					break;
+				case var fundamental when fundamental == Gtk.Expression.GetGType().Value:
+					Gtk.Internal.Expression.ValueSetExpression(ptr, ((Gtk.Expression?) value)?.Handle ?? IntPtr.Zero);
 					break;
 				default:
 					throw new NotSupportedException($"Cannot store {value?.GetType().Name} in a {GObject.Internal.TypeName.Of(ValueType)} value");

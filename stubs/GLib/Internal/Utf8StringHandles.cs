@@ -20,6 +20,8 @@ namespace GLib.Internal {
 	public class NonNullableUtf8StringOwnedHandle : NonNullableUtf8StringHandle {
 		public NonNullableUtf8StringOwnedHandle(IntPtr ptr) : base(true) => SetHandle(ptr);
 
+		public NonNullableUtf8StringOwnedHandle() : base(true) { }
+
 		public static NonNullableUtf8StringOwnedHandle Create(string s) =>
 			new(Utf8.ToGlibString(s ?? throw new ArgumentNullException(nameof(s))));
 
