@@ -223,5 +223,36 @@ namespace Adw.Tests {
 				Assert.Equal(2u, Digits.Get(row));
 			});
 		}
+
+		private static Adw.PreferencesGroup NewGroup() =>
+			GObject.Internal.InstanceWrapper.WrapHandle<Adw.PreferencesGroup>(GObject.Internal.Object.NewWithProperties(Adw.PreferencesGroup.GetGType(), Array.Empty<GObject.ConstructArgument>()), false);
+
+		[Fact]
+		public void PreferencesPageOrdersItsGroups() {
+			fixture.Run(() => {
+				var page = Adw.PreferencesPage.New();
+				var first = NewGroup();
+				var second = NewGroup();
+				page.Add(second);
+				page.Insert(first, 0);
+				Assert.Same(first, page.GetGroup(0));
+				Assert.Same(second, page.GetGroup(1));
+				Assert.Null(page.GetGroup(2));
+				page.Remove(first);
+				Assert.Same(second, page.GetGroup(0));
+				Assert.Null(page.GetGroup(1));
+				page.Title = "General";
+				page.SetDescription("Basics");
+				page.IconName = "emblem-system-symbolic";
+				page.SetName("general");
+				Assert.Equal("General", page.GetTitle());
+				Assert.Equal("Basics", page.Description);
+				Assert.Equal("emblem-system-symbolic", page.GetIconName());
+				Assert.Equal("general", page.Name);
+				var banner = Adw.Banner.New("Offline");
+				page.Banner = banner;
+				Assert.Same(banner, page.GetBanner());
+			});
+		}
 	}
 }
