@@ -35,7 +35,6 @@ namespace Gdk {
 		public float Red => Component(0);
 		public float Green => Component(1);
 		public float Blue => Component(2);
-		public float Alpha => Component(3);
 
 		private unsafe float Component(int index) => ((float*) Handle.DangerousGetHandle())[index];
 	}
