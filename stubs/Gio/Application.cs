@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 namespace Gio {
 	[Flags]
 	public enum ApplicationFlags : uint {
-		DefaultFlags = 0,
 		NonUnique = 32
 	}
 
