@@ -6,7 +6,7 @@ namespace GLib {
 	/// <summary>
 	/// A GVariant; the wrapper adopts the reference its owned handle holds.
 	/// </summary>
-	public class Variant : IDisposable {
+	public class Variant {
 		public Internal.VariantHandle Handle { get; }
 
 		public Variant(Internal.VariantOwnedHandle handle) {
@@ -25,21 +25,17 @@ namespace GLib {
 		}
 
 		public string GetString() => Marshal.PtrToStringUTF8(GetStringNative(Handle.DangerousGetHandle(), IntPtr.Zero))!;
-
-		public void Dispose() => Handle.Dispose();
 	}
 
 	/// <summary>
 	/// A GVariantType, owned by the wrapper.
 	/// </summary>
-	public class VariantType : IDisposable {
+	public class VariantType {
 		public Internal.VariantTypeHandle Handle { get; }
 
 		public VariantType(Internal.VariantTypeOwnedHandle handle) {
 			Handle = handle;
 		}
-
-		public void Dispose() => Handle.Dispose();
 	}
 }
 
@@ -77,8 +73,6 @@ namespace GLib.Internal {
 
 		public VariantUnownedHandle() : base(false) { }
 
-		public VariantUnownedHandle(IntPtr ptr) : base(false) => SetHandle(ptr);
-
 		protected override bool ReleaseHandle() => true;
 	}
 
@@ -96,8 +90,6 @@ namespace GLib.Internal {
 	public class VariantTypeOwnedHandle : VariantTypeHandle {
 		[DllImport("libglib-2.0.so.0", EntryPoint = "g_variant_type_free")]
 		private static extern void Free(IntPtr type);
-
-		public VariantTypeOwnedHandle() : base(true) { }
 
 		public VariantTypeOwnedHandle(IntPtr ptr) : base(true) => SetHandle(ptr);
 

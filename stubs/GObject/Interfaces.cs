@@ -34,8 +34,6 @@ namespace GObject {
 		public string Name { get; set; } = "";
 		public Value Value { get; set; } = null!;
 
-		public ConstructArgument() { }
-
 		public ConstructArgument(string name, Value value) {
 			Name = name;
 			Value = value;

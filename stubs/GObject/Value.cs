@@ -18,13 +18,9 @@ namespace GObject {
 
 		public Value(bool value) : this((Type) Internal.Fundamental.Boolean) => Set(value);
 
-		public Value(int value) : this((Type) Internal.Fundamental.Int) => Set(value);
-
 		public Value(uint value) : this((Type) Internal.Fundamental.UInt) => Set(value);
 
 		public Value(double value) : this((Type) Internal.Fundamental.Double) => Set(value);
-
-		public Value(float value) : this((Type) Internal.Fundamental.Float) => Set(value);
 
 		public Value(Object? value) : this(value is null ? Internal.Fundamental.Object : Internal.Object.TypeOf(value.Handle.DangerousGetHandle())) => Set(value);
 

@@ -15,9 +15,6 @@ namespace Gtk {
 		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_label_new")]
 		private static extern IntPtr NewNative(GLib.Internal.NullableUtf8StringHandle str);
 
-		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_label_get_label")]
-		private static extern GLib.Internal.NullableUtf8StringUnownedHandle GetLabelNative(IntPtr self);
-
 		public static new GObject.Type GetGType() => GetGTypeNative();
 
 		static object GObject.InstanceFactory.Create(IntPtr handle, bool owned) {
@@ -37,7 +34,5 @@ namespace Gtk {
 			GObject.Internal.Object.Unref(ptr);
 			return label;
 		}
-
-		public string? GetLabel() => GetLabelNative(Handle.DangerousGetHandle()).ConvertToString();
 	}
 }

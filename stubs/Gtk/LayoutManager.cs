@@ -6,10 +6,19 @@ namespace Gtk {
 	/// <summary>
 	/// A GtkLayoutManager: it measures and places a widget's children.
 	/// </summary>
-	public class LayoutManager : GObject.Object {
+	public class LayoutManager : GObject.Object, GObject.InstanceFactory {
 		public LayoutManager(Internal.LayoutManagerHandle handle) : base(handle) { }
 
 		protected LayoutManager(GObject.CreationData data) : base(data) { }
+
+		/// <summary>
+		/// A manager with no wrapper class of its own, such as GtkBinLayout, comes back as this.
+		/// </summary>
+		static object GObject.InstanceFactory.Create(IntPtr handle, bool owned) {
+			var manager = new LayoutManager(new Internal.LayoutManagerHandle(handle));
+			GObject.Internal.InstanceCache.AddToggleRef(manager);
+			return manager;
+		}
 	}
 }
 

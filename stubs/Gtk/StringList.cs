@@ -18,9 +18,6 @@ namespace Gtk {
 		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_string_list_append")]
 		private static extern void AppendNative(IntPtr self, GLib.Internal.NonNullableUtf8StringHandle str);
 
-		[DllImport("libgtk-4.so.1", EntryPoint = "gtk_string_list_get_string")]
-		private static extern GLib.Internal.NullableUtf8StringUnownedHandle GetStringNative(IntPtr self, uint position);
-
 		public static new GObject.Type GetGType() => GetGTypeNative();
 
 		static object GObject.InstanceFactory.Create(IntPtr handle, bool owned) =>
@@ -35,8 +32,6 @@ namespace Gtk {
 			using var strHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(str);
 			AppendNative(Handle.DangerousGetHandle(), strHandle);
 		}
-
-		public string? GetString(uint position) => GetStringNative(Handle.DangerousGetHandle(), position).ConvertToString();
 
 		public uint GetNItems() => Gio.Internal.ListModel.GetNItems(Handle.DangerousGetHandle());
 

@@ -112,8 +112,10 @@ namespace Adw.Tests {
 				// The estimate is worked out from the spring parameters.
 				Assert.True(new GObject.Property<uint, GObject.Object>("estimated-duration", "EstimatedDuration").Get(animation) > 0);
 
-				// Releasing the handle frees the animation, which drops its reference to the target.
+				// Once the wrapper has dropped its own reference, releasing the handle frees the
+				// animation, which drops its reference to the target.
 				var targetRefs = RefCount(Ptr(target));
+				animation.Dispose();
 				handle.Dispose();
 				Assert.Equal(targetRefs - 1, RefCount(Ptr(target)));
 			});

@@ -73,6 +73,17 @@ namespace Adw.Tests {
 		}
 
 		[Fact]
+		public void AKeptPageOutlivesItsRemoval() {
+			fixture.Run(() => {
+				var stack = Adw.ViewStack.New();
+				var child = Gtk.Label.New("mail");
+				var page = stack.AddTitled(child, "mail", "Mail");
+				stack.Remove(child);
+				Assert.Equal("Mail", Adw.Internal.ViewStackPage.GetTitle(page.Handle.DangerousGetHandle()).ConvertToString());
+			});
+		}
+
+		[Fact]
 		public void SwitchersFollowTheStackAndItsSelection() {
 			fixture.Run(() => {
 				var stack = Adw.ViewStack.New();

@@ -25,6 +25,10 @@ namespace GObject.Internal {
 				obj.Handle.Toggled = true;
 			}
 			Object.AddToggleRef(ptr, &ToggleNotify, IntPtr.Zero);
+			if (obj.Handle.Borrowed) {
+				obj.Handle.Borrowed = false;
+				Object.Unref(ptr);
+			}
 		}
 
 		internal static void Register(GObject.Object obj) {

@@ -5,17 +5,24 @@ using System.Runtime.InteropServices;
 namespace GObject.Internal {
 	/// <summary>
 	/// A GObject pointer. The one-argument form is toggle-managed and owns nothing by itself;
-	/// the two-argument form unrefs once on release when it owns the reference.
+	/// the two-argument form holds a reference while it lives, the one it is given or, for a
+	/// borrowed pointer, one of its own, and unrefs once on release.
 	/// </summary>
 	public class ObjectHandle : SafeHandle {
 		internal bool Toggled;
+
+		/// <summary>
+		/// The reference was taken here, so a toggle reference replaces it.
+		/// </summary>
+		internal bool Borrowed;
 
 		public ObjectHandle(IntPtr handle) : base(IntPtr.Zero, true) {
 			SetHandle(handle);
 		}
 
-		public ObjectHandle(IntPtr handle, bool ownsHandle) : base(IntPtr.Zero, ownsHandle) {
-			SetHandle(handle);
+		public ObjectHandle(IntPtr handle, bool ownsHandle) : base(IntPtr.Zero, true) {
+			Borrowed = !ownsHandle && handle != IntPtr.Zero;
+			SetHandle(Borrowed ? Object.Ref(handle) : handle);
 		}
 
 		public override bool IsInvalid => handle == IntPtr.Zero;

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace GObject.Internal {
 	internal static class Fundamental {
 		public const nuint Interface = 8, Boolean = 20, Int = 24, UInt = 28, Long = 32, ULong = 36, Int64 = 40,
-			UInt64 = 44, Enum = 48, Flags = 52, Float = 56, Double = 60, String = 64, Pointer = 68, Boxed = 72,
+			UInt64 = 44, Enum = 48, Flags = 52, Float = 56, Double = 60, String = 64, Boxed = 72,
 			Object = 80, Variant = 84;
 	}
 
@@ -110,7 +110,6 @@ namespace GObject.Internal {
 		[DllImport(Lib, EntryPoint = "g_value_set_enum")] public static extern void SetEnum(IntPtr value, int v);
 		[DllImport(Lib, EntryPoint = "g_value_get_flags")] public static extern uint GetFlags(IntPtr value);
 		[DllImport(Lib, EntryPoint = "g_value_set_flags")] public static extern void SetFlags(IntPtr value, uint v);
-		[DllImport(Lib, EntryPoint = "g_value_get_object")] public static extern IntPtr GetObject(IntPtr value);
 		[DllImport(Lib, EntryPoint = "g_value_dup_object")] public static extern IntPtr DupObject(IntPtr value);
 		[DllImport(Lib, EntryPoint = "g_value_set_object")] public static extern void SetObject(IntPtr value, IntPtr obj);
 		[DllImport(Lib, EntryPoint = "g_value_get_boxed")] public static extern IntPtr GetBoxed(IntPtr value);
