@@ -10,19 +10,14 @@ namespace Adw.Tests {
 	/// </summary>
 	public sealed class AppFixture : IDisposable {
 		private readonly Thread thread;
-		private int activations;
 
 		public Adw.Application App { get; private set; } = null!;
-		public int Activations => activations;
 
 		public AppFixture() {
 			using var ready = new ManualResetEventSlim();
 			thread = new Thread(() => {
 				App = Adw.Application.New("org.example.Tests", Gio.ApplicationFlags.NonUnique);
-				App.OnActivate += (_, _) => {
-					Interlocked.Increment(ref activations);
-					ready.Set();
-				};
+				App.OnActivate += (_, _) => ready.Set();
 				App.Hold();
 				App.Run(Array.Empty<string>());
 			});

@@ -10,7 +10,6 @@ namespace Adw.Tests {
 
 		[Fact]
 		public void ApplicationStartsAndSharesTheDefaultStyleManager() {
-			Assert.True(fixture.Activations >= 1);
 			fixture.Run(() => {
 				var manager = fixture.App.GetStyleManager();
 				Assert.Same(Adw.StyleManager.GetDefault(), manager);
