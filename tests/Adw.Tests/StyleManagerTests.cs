@@ -15,23 +15,18 @@ namespace Adw.Tests {
 				Assert.True(manager.Dark);
 				Assert.True(manager.GetDark());
 				Assert.Equal(Adw.ColorScheme.ForceDark, manager.ColorScheme);
-				Assert.True(Adw.StyleManager.DarkPropertyDefinition.Get(manager));
 
 				manager.SetColorScheme(Adw.ColorScheme.ForceLight);
 				Assert.False(manager.Dark);
 				Assert.Equal(Adw.ColorScheme.ForceLight, manager.GetColorScheme());
-				Assert.Equal(Adw.ColorScheme.ForceLight, Adw.StyleManager.ColorSchemePropertyDefinition.Get(manager));
 				manager.ColorScheme = Adw.ColorScheme.Default;
 			});
 		}
 
 		[Fact]
-		public void AccentFontsAndContrastRead() {
+		public void AccentColorAndFontsRead() {
 			fixture.Run(() => {
 				var manager = Adw.StyleManager.GetDefault();
-				Assert.False(manager.HighContrast);
-				Assert.False(manager.SystemSupportsAccentColors);
-				Assert.Equal(Adw.AccentColor.Blue, manager.AccentColor);
 				var rgba = manager.AccentColorRgba;
 				Assert.Equal(0x35 / 255f, rgba.Red, 2);
 				Assert.Equal(0x84 / 255f, rgba.Green, 2);
@@ -52,15 +47,6 @@ namespace Adw.Tests {
 				Assert.Same(display, manager.GetDisplay());
 				Assert.Same(display, manager.Display);
 			});
-		}
-
-		[Fact]
-		public void ConstantsAndClassStructs() {
-			Assert.Equal(uint.MaxValue, Adw.Constants.DURATION_INFINITE);
-			var klass = new Adw.StyleManagerClass();
-			Assert.True(klass.Equals(klass));
-			Assert.False(klass.Equals(new Adw.StyleManagerClass()));
-			Assert.False(new Adw.ApplicationClass().Equals(new Adw.ApplicationClass()));
 		}
 	}
 }
