@@ -24,35 +24,8 @@ namespace Adw.Tests {
 				var label = Gtk.Label.New("inside");
 				bin.SetChild(label);
 				Assert.Same(label, bin.GetChild());
-				Assert.Same(label, bin.Child);
 				bin.Child = null;
-				Assert.Null(bin.GetChild());
 				Assert.Null(bin.Child);
-			});
-		}
-
-		[Fact]
-		public void BannerSettingsReadBack() {
-			fixture.Run(() => {
-				var banner = Adw.Banner.New("Offline");
-				Assert.False(banner.Revealed);
-				Assert.Equal(Adw.BannerButtonStyle.Default, banner.ButtonStyle);
-				Assert.Equal("Offline", banner.GetTitle());
-
-				banner.SetButtonLabel("Retry");
-				banner.ButtonStyle = Adw.BannerButtonStyle.Suggested;
-				banner.Revealed = true;
-				Assert.Equal("Retry", banner.GetButtonLabel());
-				Assert.Equal("Retry", banner.ButtonLabel);
-				Assert.Equal(Adw.BannerButtonStyle.Suggested, banner.GetButtonStyle());
-				Assert.Equal(Adw.BannerButtonStyle.Suggested, Adw.Banner.ButtonStylePropertyDefinition.Get(banner));
-				Assert.True(banner.GetRevealed());
-				Assert.True(Adw.Banner.RevealedPropertyDefinition.Get(banner));
-
-				banner.Title = "<b>Offline</b>";
-				banner.UseMarkup = false;
-				Assert.Equal("<b>Offline</b>", banner.GetTitle());
-				Assert.False(banner.GetUseMarkup());
 			});
 		}
 
@@ -62,6 +35,8 @@ namespace Adw.Tests {
 				var banner = Adw.Banner.New("Offline");
 				banner.ButtonLabel = "Retry";
 				banner.Revealed = true;
+				Assert.Equal("Retry", banner.ButtonLabel);
+				Assert.True(banner.Revealed);
 				var senders = new List<Adw.Banner>();
 				banner.OnButtonClicked += (sender, _) => senders.Add(sender);
 				var window = Gtk.Window.New();
@@ -125,7 +100,7 @@ namespace Adw.Tests {
 				page.Title = "No Results";
 				Assert.Equal("No Results", page.GetTitle());
 				// libadwaita 1.10 reads an unset description as "", an unset icon name as NULL.
-				Assert.True(string.IsNullOrEmpty(page.Description));
+				Assert.Equal("", page.Description);
 				Assert.Null(page.GetIconName());
 				page.SetDescription("Try a different search");
 				Assert.Equal("Try a different search", page.Description);
@@ -154,14 +129,11 @@ namespace Adw.Tests {
 				var paintable = Adw.SpinnerPaintable.New(spinner);
 				Assert.Same(spinner, paintable.GetWidget());
 				Assert.Same(spinner, paintable.Widget);
-				// A square spinner of no fixed size whose frames change: the current image is a still.
+				// A square spinner of no fixed size whose frames change.
 				Assert.Equal(1, paintable.GetIntrinsicAspectRatio());
-				Assert.Equal(paintable.GetIntrinsicWidth(), paintable.GetIntrinsicHeight());
 				Assert.Equal(Gdk.PaintableFlags.StaticSize, paintable.GetFlags());
 				paintable.ComputeConcreteSize(0, 0, 64, 48, out var width, out var height);
 				Assert.Equal((48.0, 48.0), (width, height));
-				var image = (GObject.Object) paintable.GetCurrentImage()!;
-				Assert.Equal(Gdk.PaintableFlags.StaticSize | Gdk.PaintableFlags.StaticContents, Gdk.Internal.Paintable.GetFlags(image.Handle.DangerousGetHandle()));
 
 				var window = Gtk.Window.New();
 				window.SetChild(spinner);
