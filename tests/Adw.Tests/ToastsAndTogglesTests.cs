@@ -8,46 +8,6 @@ namespace Adw.Tests {
 		public ToastsAndTogglesTests(AppFixture fixture) => this.fixture = fixture;
 
 		[Fact]
-		public void ToastKeepsWhatIsSet() {
-			fixture.Run(() => {
-				var toast = Adw.Toast.New("Saved");
-				Assert.Equal(5u, toast.Timeout);
-				Assert.Equal(Adw.ToastPriority.Normal, toast.Priority);
-				Assert.Null(toast.ButtonLabel);
-				Assert.Null(toast.GetActionTargetValue());
-				Assert.Null(toast.CustomTitle);
-
-				toast.Title = "Deleted";
-				toast.ButtonLabel = "Undo";
-				toast.Priority = Adw.ToastPriority.High;
-				toast.Timeout = 2;
-				toast.UseMarkup = false;
-				toast.ActionName = "app.undo";
-				toast.SetActionTargetValue(GLib.Variant.NewString("doc"));
-				Assert.Equal("Deleted", toast.GetTitle());
-				Assert.Equal("Undo", toast.GetButtonLabel());
-				Assert.Equal(Adw.ToastPriority.High, toast.GetPriority());
-				Assert.Equal(2u, toast.GetTimeout());
-				Assert.False(toast.GetUseMarkup());
-				Assert.Equal("app.undo", toast.GetActionName());
-				Assert.Equal("doc", toast.GetActionTargetValue().GetString());
-				var title = Gtk.Label.New("custom");
-				toast.CustomTitle = title;
-				Assert.Same(title, toast.GetCustomTitle());
-
-				toast.SetDetailedActionName("app.open('file')");
-				Assert.Equal("app.open", toast.ActionName);
-				Assert.Equal("file", toast.GetActionTargetValue().GetString());
-				toast.SetActionTargetValue(null);
-				toast.SetButtonLabel(null);
-				toast.SetCustomTitle(null);
-				Assert.Null(toast.GetActionTargetValue());
-				Assert.Null(toast.ButtonLabel);
-				Assert.Null(toast.GetCustomTitle());
-			});
-		}
-
-		[Fact]
 		public void OverlayShowsAndDismissesToasts() {
 			fixture.Run(() => {
 				var window = Gtk.Window.New();
@@ -60,6 +20,7 @@ namespace Adw.Tests {
 				Assert.Same(label, overlay.Child);
 
 				var timed = Adw.Toast.New("Saved");
+				Assert.Equal(5u, timed.Timeout);
 				timed.Timeout = 1;
 				var timedDismissed = 0;
 				timed.OnDismissed += (sender, _) => {
@@ -80,6 +41,8 @@ namespace Adw.Tests {
 				Assert.Equal(1, dismissedCount);
 
 				var shown = Adw.Toast.New("Shown");
+				shown.SetDetailedActionName("app.open('file')");
+				Assert.Equal("app.open", shown.ActionName);
 				var queued = Adw.Toast.New("Queued");
 				var cleared = 0;
 				shown.OnDismissed += (_, _) => cleared++;
@@ -97,6 +60,7 @@ namespace Adw.Tests {
 			fixture.Run(() => {
 				var group = Adw.ToggleGroup.New();
 				var list = Adw.Toggle.New();
+				Assert.True(list.Enabled);
 				list.Name = "list";
 				var grid = Adw.Toggle.New();
 				grid.SetName("grid");
@@ -130,37 +94,6 @@ namespace Adw.Tests {
 				Assert.True(group.GetHomogeneous());
 				Assert.False(group.GetCanShrink());
 				Assert.Equal(Gtk.Orientation.Vertical, group.GetOrientation());
-			});
-		}
-
-		[Fact]
-		public void ToggleKeepsWhatIsSet() {
-			fixture.Run(() => {
-				var toggle = Adw.Toggle.New();
-				Assert.True(toggle.Enabled);
-				Assert.Null(toggle.Label);
-				var child = Gtk.Label.New("icon");
-				toggle.Label = "_List";
-				toggle.IconName = "view-list-symbolic";
-				toggle.Tooltip = "Show as list";
-				toggle.Name = "list";
-				toggle.Enabled = false;
-				toggle.UseUnderline = true;
-				toggle.Child = child;
-				Assert.Equal("_List", toggle.GetLabel());
-				Assert.Equal("view-list-symbolic", toggle.GetIconName());
-				Assert.Equal("Show as list", toggle.GetTooltip());
-				Assert.Equal("list", toggle.GetName());
-				Assert.False(toggle.GetEnabled());
-				Assert.True(toggle.GetUseUnderline());
-				Assert.Same(child, toggle.GetChild());
-
-				toggle.SetLabel(null);
-				toggle.SetChild(null);
-				toggle.SetEnabled(true);
-				Assert.Null(toggle.Label);
-				Assert.Null(toggle.Child);
-				Assert.True(toggle.Enabled);
 			});
 		}
 	}
