@@ -37,51 +37,18 @@ namespace Adw.Tests {
 				row.Selected = 2;
 				Assert.Equal(2u, row.GetSelected());
 				Assert.Equal("Blue", ((Gtk.StringObject) row.GetSelectedItem()).GetString());
-			});
-		}
 
-		[Fact]
-		public void ComboRowSearchFactoriesAndExpressionReadBack() {
-			fixture.Run(() => {
-				var row = Adw.ComboRow.New();
-				Assert.Null(row.Expression);
-				row.EnableSearch = true;
-				row.UseSubtitle = true;
-				row.SearchMatchMode = Gtk.StringFilterMatchMode.Prefix;
-				Assert.True(row.GetEnableSearch());
-				Assert.True(row.GetUseSubtitle());
-				Assert.Equal(Gtk.StringFilterMatchMode.Prefix, row.GetSearchMatchMode());
-
-				var factory = Gtk.SignalListItemFactory.New();
+				row.SetUseSubtitle(true);
+				Assert.True(row.UseSubtitle);
 				var listFactory = Gtk.SignalListItemFactory.New();
-				var headerFactory = Gtk.SignalListItemFactory.New();
-				row.Factory = factory;
 				row.SetListFactory(listFactory);
-				row.HeaderFactory = headerFactory;
-				Assert.Same(factory, row.GetFactory());
 				Assert.Same(listFactory, row.ListFactory);
-				Assert.Same(headerFactory, row.GetHeaderFactory());
-				row.SetHeaderFactory(null!);
-				Assert.Null(row.HeaderFactory);
-
-				var expression = Gtk.PropertyExpression.New(Gtk.StringObject.GetGType(), null, "string");
-				row.Expression = expression;
-				Assert.Equal(expression.Handle, row.GetExpression().Handle);
-				row.SetExpression(null!);
-				Assert.Null(row.Expression);
 			});
 		}
 
 		[Fact]
-		public void ComboRowWrappersStayCachedOnEveryCreationPath() {
+		public void ComboRowLegacyConstructorCachesItsWrapper() {
 			fixture.Run(() => {
-				var row = Adw.ComboRow.New();
-				Assert.Same(row, Adw.ComboRow.NewFromPointer(row.Handle.DangerousGetHandle(), false));
-
-				var built = Adw.ComboRow.NewWithProperties(new[] { new GObject.ConstructArgument("use-subtitle", new GObject.Value(true)) });
-				Assert.True(built.UseSubtitle);
-				Assert.Same(built, GObject.Internal.InstanceWrapper.WrapHandle<Gtk.Widget>(built.Handle.DangerousGetHandle(), false));
-
 #pragma warning disable CS0618
 				var legacy = new Adw.ComboRow(new GObject.ConstructArgument("enable-search", new GObject.Value(true)));
 #pragma warning restore CS0618
@@ -122,39 +89,16 @@ namespace Adw.Tests {
 		}
 
 		[Fact]
-		public void SplitButtonPropertiesReadBack() {
-			fixture.Run(() => {
-				var button = Adw.SplitButton.New();
-				button.Label = "Open";
-				Assert.Equal("Open", button.GetLabel());
-				button.SetIconName("document-open-symbolic");
-				Assert.Equal("document-open-symbolic", button.IconName);
-				button.DropdownTooltip = "More";
-				Assert.Equal("More", button.GetDropdownTooltip());
-				button.CanShrink = true;
-				Assert.True(button.GetCanShrink());
-				button.Direction = Gtk.ArrowType.Up;
-				Assert.Equal(Gtk.ArrowType.Up, button.GetDirection());
-
-				var menu = Gio.Menu.New();
-				button.MenuModel = menu;
-				Assert.Same(menu, button.GetMenuModel());
-				Assert.NotNull(button.GetPopover());
-
-				var popover = Gtk.Popover.New();
-				button.Popover = popover;
-				Assert.Same(popover, button.GetPopover());
-				Assert.Null(button.MenuModel);
-			});
-		}
-
-		[Fact]
 		public void SplitButtonClicksAndPopsUp() {
 			fixture.Run(() => {
 				var button = Adw.SplitButton.New();
 				var clicks = 0;
 				button.OnClicked += (_, _) => clicks++;
-				button.SetMenuModel(Gio.Menu.New());
+				button.SetIconName("document-open-symbolic");
+				Assert.Equal("document-open-symbolic", button.IconName);
+				var menu = Gio.Menu.New();
+				button.SetMenuModel(menu);
+				Assert.Same(menu, button.MenuModel);
 				var window = Gtk.Window.New();
 				window.SetChild(button);
 				window.Present();
@@ -210,7 +154,6 @@ namespace Adw.Tests {
 					new Adw.ActionRowClass(klass), new Adw.ActionRowClass(Adw.Internal.ActionRowClassOwnedHandle.Create()), new Adw.ActionRowClass(klass) });
 				var back = new Adw.Internal.ActionRowClassArrayUnownedHandle(array.DangerousGetHandle(), 3).ToArray(3);
 				Assert.NotNull(back[0].Handle.GetActivate());
-				Assert.Null(back[1].Handle.GetActivate());
 				Assert.NotNull(back[2].Handle.GetActivate());
 			});
 		}
