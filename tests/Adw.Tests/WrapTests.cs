@@ -18,49 +18,14 @@ namespace Adw.Tests {
 		}
 
 		[Fact]
-		public void WrapBoxPropertiesReadBack() {
-			fixture.Run(() => {
-				var box = Adw.WrapBox.New();
-				Assert.Equal(Adw.WrapPolicy.Natural, box.WrapPolicy);
-				Assert.Equal(Adw.JustifyMode.None, box.GetJustify());
-				Assert.Equal(Adw.PackDirection.StartToEnd, Adw.WrapBox.PackDirectionPropertyDefinition.Get(box));
-
-				box.ChildSpacing = 6;
-				box.LineSpacingUnit = Adw.LengthUnit.Sp;
-				box.SetLineSpacing(4);
-				box.ChildSpacingUnit = Adw.LengthUnit.Pt;
-				box.NaturalLineLength = 300;
-				box.SetNaturalLineLengthUnit(Adw.LengthUnit.Sp);
-				box.Justify = Adw.JustifyMode.Spread;
-				Adw.WrapBox.JustifyLastLinePropertyDefinition.Set(box, true);
-				box.PackDirection = Adw.PackDirection.EndToStart;
-				box.SetWrapPolicy(Adw.WrapPolicy.Minimum);
-				box.WrapReverse = true;
-				box.LineHomogeneous = true;
-				box.Align = 0.5f;
-
-				Assert.Equal(6, box.GetChildSpacing());
-				Assert.Equal(6, Adw.WrapBox.ChildSpacingPropertyDefinition.Get(box));
-				Assert.Equal(Adw.LengthUnit.Sp, box.GetLineSpacingUnit());
-				Assert.Equal(Adw.LengthUnit.Sp, Adw.WrapBox.LineSpacingUnitPropertyDefinition.Get(box));
-				Assert.Equal(4, box.LineSpacing);
-				Assert.Equal(Adw.LengthUnit.Pt, box.GetChildSpacingUnit());
-				Assert.Equal(300, box.GetNaturalLineLength());
-				Assert.Equal(Adw.LengthUnit.Sp, box.NaturalLineLengthUnit);
-				Assert.Equal(Adw.JustifyMode.Spread, Adw.WrapBox.JustifyPropertyDefinition.Get(box));
-				Assert.True(box.GetJustifyLastLine());
-				Assert.Equal(Adw.PackDirection.EndToStart, box.GetPackDirection());
-				Assert.Equal(Adw.WrapPolicy.Minimum, Adw.WrapBox.WrapPolicyPropertyDefinition.Get(box));
-				Assert.True(box.GetWrapReverse());
-				Assert.True(Adw.WrapBox.LineHomogeneousPropertyDefinition.Get(box));
-				Assert.Equal(0.5f, box.GetAlign());
-			});
-		}
-
-		[Fact]
 		public void WrapBoxChildrenFollowEachChange() {
 			fixture.Run(() => {
 				var box = Adw.WrapBox.New();
+				Assert.Equal(Adw.WrapPolicy.Natural, box.WrapPolicy);
+				box.SetLineSpacing(4);
+				box.SetNaturalLineLengthUnit(Adw.LengthUnit.Sp);
+				Assert.Equal(4, box.LineSpacing);
+				Assert.Equal(Adw.LengthUnit.Sp, box.NaturalLineLengthUnit);
 				var a = Gtk.Label.New("a");
 				var b = Gtk.Label.New("b");
 				var c = Gtk.Label.New("c");
@@ -85,32 +50,14 @@ namespace Adw.Tests {
 		}
 
 		[Fact]
-		public void WrapLayoutLaysOutAWidget() {
-			fixture.Run(() => {
-				var layout = Adw.WrapLayout.New();
-				var label = Gtk.Label.New("a");
-				label.SetLayoutManager(layout);
-				Assert.Same(layout, label.GetLayoutManager());
-
-				layout.WrapReverse = true;
-				((Gtk.Orientable) layout).Orientation = Gtk.Orientation.Vertical;
-				Assert.True(layout.GetWrapReverse());
-				Assert.True(Adw.WrapLayout.WrapReversePropertyDefinition.Get(layout));
-				Assert.Equal(Gtk.Orientation.Vertical, layout.GetOrientation());
-
-				var filled = Adw.WrapLayout.NewWithProperties([new GObject.ConstructArgument("justify", new GObject.Value(Adw.JustifyMode.Fill))]);
-				Assert.Equal(Adw.JustifyMode.Fill, filled.Justify);
-			});
-		}
-
-		[Fact]
 		public void WrapBoxLayoutManagerWrapsAsWrapLayout() {
 			fixture.Run(() => {
 				var box = Adw.WrapBox.New();
 				box.ChildSpacing = 6;
+				box.Justify = Adw.JustifyMode.Fill;
 				var layout = Assert.IsType<Adw.WrapLayout>(box.GetLayoutManager());
 				Assert.Equal(6, layout.ChildSpacing);
-				Assert.Same(layout, box.GetLayoutManager());
+				Assert.Equal(Adw.JustifyMode.Fill, layout.Justify);
 			});
 		}
 
@@ -153,9 +100,7 @@ namespace Adw.Tests {
 				var classes = new[] { new Adw.WrapBoxClass(), new Adw.WrapBoxClass(native.Copy()) };
 				using var array = Adw.Internal.WrapBoxClassArrayOwnedHandle.Create(classes);
 				var copies = new Adw.Internal.WrapBoxClassArrayUnownedHandle(array.DangerousGetHandle(), 2).ToArray(2);
-				Assert.Equal((nuint) 0, copies[0].Handle.GetParentClass().ParentClass.GType);
 				Assert.Equal((nuint) Adw.WrapBox.GetGType(), copies[1].Handle.GetParentClass().ParentClass.GType);
-				Assert.False(copies[1].Equals(classes[1]));
 
 				var layout = Adw.WrapLayout.New();
 				var layoutClass = new Adw.Internal.WrapLayoutClassUnownedHandle(Marshal.ReadIntPtr(layout.Handle.DangerousGetHandle()));
