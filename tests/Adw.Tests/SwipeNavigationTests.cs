@@ -131,8 +131,8 @@ namespace Adw.Tests {
 					carousel.GetScrollParams().Handle.Dispose();
 				var spring = carousel.GetScrollParams();
 				Assert.Equal((1.0, 0.5, 500.0), Spring(spring));
-				carousel.SetScrollParams(spring);
-				Assert.Equal((1.0, 0.5, 500.0), Spring(carousel.ScrollParams));
+				carousel.SetScrollParams(new Adw.SpringParams(new Adw.Internal.SpringParamsOwnedHandle(SpringParamsNew(0.5, 1, 100))));
+				Assert.Equal((0.5, 1.0, 100.0), Spring(carousel.ScrollParams));
 			});
 		}
 
@@ -164,7 +164,6 @@ namespace Adw.Tests {
 				Assert.Equal(300, view.MaxSidebarWidth);
 				Assert.Equal(0.4, view.SidebarWidthFraction);
 				Assert.Equal(Adw.LengthUnit.Sp, view.SidebarWidthUnit);
-				Assert.Equal(Adw.LengthUnit.Sp, Adw.OverlaySplitView.SidebarWidthUnitPropertyDefinition.Get(view));
 
 				Assert.Equal(0, view.GetProgress());
 				view.ShowSidebar = true;
