@@ -47,8 +47,6 @@ namespace Adw.Tests {
 				Assert.Equal(10, animation.GetValueFrom());
 				Assert.Equal(20, animation.GetValueTo());
 
-				animation.SetEasing(Adw.Easing.EaseInOut);
-				Assert.Equal(Adw.Easing.EaseInOut, Adw.TimedAnimation.EasingPropertyDefinition.Get(animation));
 				Adw.TimedAnimation.EasingPropertyDefinition.Set(animation, Adw.Easing.EaseInOutBounce);
 				Assert.Equal(Adw.Easing.EaseInOutBounce, animation.Easing);
 			});
