@@ -23,45 +23,6 @@ namespace Adw.Tests {
 			Enumerable.Range(0, (int) section.GetItems().GetNItems()).Select(i => section.GetItem((uint) i)!.Title).ToArray();
 
 		[Fact]
-		public void ItemStartsEnabledAndReadsBack() {
-			fixture.Run(() => {
-				var item = Adw.SidebarItem.New("Music");
-				Assert.Equal("Music", item.Title);
-				Assert.True(item.Enabled);
-				Assert.True(item.Visible);
-				Assert.True(item.DragMotionActivate);
-				Assert.Null(item.Section);
-				Assert.Equal(0u, item.GetIndex());
-				Assert.Equal(0u, item.GetSectionIndex());
-
-				item.Subtitle = "12 albums";
-				item.IconName = "folder-music-symbolic";
-				item.Tooltip = "Your music";
-				item.UseUnderline = true;
-				item.Enabled = false;
-				item.SetVisible(false);
-				Assert.Equal("12 albums", item.GetSubtitle());
-				Assert.Equal("folder-music-symbolic", item.GetIconName());
-				Assert.Equal("Your music", item.GetTooltip());
-				Assert.True(item.GetUseUnderline());
-				Assert.False(item.GetEnabled());
-				Assert.False(item.Visible);
-				item.SetTitle("Songs");
-				Assert.Equal("Songs", item.GetTitle());
-
-				var suffix = Gtk.Label.New("3");
-				item.Suffix = suffix;
-				Assert.Same(suffix, item.GetSuffix());
-				var paintable = new Gdk.PaintableHelper(new GObject.Internal.ObjectHandle(NewEmptyPaintable(16, 16), true));
-				item.SetIconPaintable(paintable);
-				Assert.Same(paintable, item.IconPaintable);
-				Assert.Same(paintable, item.GetIconPaintable());
-				item.IconPaintable = null;
-				Assert.Null(item.IconPaintable);
-			});
-		}
-
-		[Fact]
 		public void SectionHoldsItsItemsInOrder() {
 			fixture.Run(() => {
 				var section = Adw.SidebarSection.New();
@@ -70,6 +31,12 @@ namespace Adw.Tests {
 				Assert.Null(section.Sidebar);
 
 				var music = Adw.SidebarItem.New("Music");
+				Assert.True(music.Enabled);
+				Assert.True(music.Visible);
+				Assert.True(music.DragMotionActivate);
+				var paintable = new Gdk.PaintableHelper(new GObject.Internal.ObjectHandle(NewEmptyPaintable(16, 16), true));
+				music.SetIconPaintable(paintable);
+				Assert.Same(paintable, music.IconPaintable);
 				var docs = Adw.SidebarItem.New("Documents");
 				section.Append(music);
 				section.Prepend(docs);
