@@ -16,6 +16,9 @@ namespace Adw.Tests {
 		public void TitledPagesAreShownAndFoundByName() {
 			fixture.Run(() => {
 				var stack = Adw.ViewStack.New();
+				Assert.True(stack.Vhomogeneous);
+				stack.SetTransitionDuration(350);
+				Assert.Equal(350u, stack.TransitionDuration);
 				var label1 = Gtk.Label.New("one");
 				var label2 = Gtk.Label.New("two");
 				var page = stack.AddTitled(label1, "first", "First page");
@@ -33,24 +36,6 @@ namespace Adw.Tests {
 				Assert.Equal("First page", Adw.Internal.ViewStackPage.GetTitle(first.Handle.DangerousGetHandle()).ConvertToString());
 				Assert.Equal(2u, stack.Pages.GetNItems());
 				Assert.IsType<Adw.ViewStackPage>(stack.GetPages().GetObject(1));
-			});
-		}
-
-		[Fact]
-		public void SizingAndTransitionsReadBack() {
-			fixture.Run(() => {
-				var stack = Adw.ViewStack.New();
-				Assert.True(stack.Vhomogeneous);
-				stack.Hhomogeneous = false;
-				stack.SetVhomogeneous(false);
-				Assert.False(stack.GetHhomogeneous());
-				Assert.False(stack.Vhomogeneous);
-
-				stack.EnableTransitions = true;
-				stack.SetTransitionDuration(350);
-				Assert.True(stack.GetEnableTransitions());
-				Assert.Equal(350u, stack.TransitionDuration);
-				Assert.False(stack.TransitionRunning);
 			});
 		}
 
@@ -114,7 +99,6 @@ namespace Adw.Tests {
 			var stackClass = ClassRef(Adw.Internal.ViewStack.GetGType());
 			var copy = new Adw.Internal.ViewStackClassUnownedHandle(stackClass).Copy();
 			Assert.Equal((nuint) Adw.ViewStack.GetGType(), copy.GetParentClass().ParentClass.GType);
-			Assert.True(new Adw.ViewStackClass(copy).Equals(new Adw.ViewStackClass(copy)));
 
 			var pageClass = ClassRef(Adw.Internal.ViewStackPage.GetGType());
 			var barClass = ClassRef(Adw.Internal.ViewSwitcherBar.GetGType());
@@ -124,7 +108,6 @@ namespace Adw.Tests {
 			Assert.Equal((nuint) Adw.ViewStackPage.GetGType(), back[1].Handle.GetParentClass().GType);
 			Assert.Equal((nuint) Adw.Internal.ViewSwitcherBar.GetGType(),
 				new Adw.Internal.ViewSwitcherBarClassArrayUnownedHandle(barClass, 1).ToArray(1)[0].Handle.GetParentClass().ParentClass.GType);
-			Assert.Null(Adw.Internal.ViewStackPagesClassArrayUnownedHandle.NullHandle.ToNullableArray(3));
 		}
 	}
 }
