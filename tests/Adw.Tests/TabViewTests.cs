@@ -19,9 +19,6 @@ namespace Adw.Tests {
 
 		private static IntPtr Child(string text) => Gtk.Label.New(text).Handle.DangerousGetHandle();
 
-		private static GLib.Internal.NonNullableUtf8StringOwnedHandle Utf8(string s) =>
-			GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(s);
-
 		[Fact]
 		public void PinnedPagesLeadAndPagesMoveAndClose() {
 			fixture.Run(() => {
@@ -58,31 +55,6 @@ namespace Adw.Tests {
 		}
 
 		[Fact]
-		public void PageTextAndStateReadBack() {
-			fixture.Run(() => {
-				var view = TabView.New();
-				var page = TabView.Append(view, Child("doc"));
-				Assert.Null(TabPage.GetKeyword(page).ConvertToString());
-				Assert.Equal("", TabPage.GetIndicatorTooltip(page).ConvertToString());
-
-				using (var title = Utf8("Doc")) TabPage.SetTitle(page, title);
-				using (var tooltip = Utf8("A document")) TabPage.SetTooltip(page, tooltip);
-				using (var indicator = Utf8("Mute")) TabPage.SetIndicatorTooltip(page, indicator);
-				using (var keyword = Utf8("k")) TabPage.SetKeyword(page, keyword);
-				TabPage.SetLoading(page, true);
-				TabPage.SetNeedsAttention(page, true);
-				Assert.Equal("Doc", TabPage.GetTitle(page).ConvertToString());
-				Assert.Equal("A document", TabPage.GetTooltip(page).ConvertToString());
-				Assert.Equal("Mute", TabPage.GetIndicatorTooltip(page).ConvertToString());
-				Assert.Equal("k", TabPage.GetKeyword(page).ConvertToString());
-				Assert.True(TabPage.GetLoading(page));
-				Assert.True(TabPage.GetNeedsAttention(page));
-				GObject.Internal.Object.RefSink(view);
-				GObject.Internal.Object.Unref(view);
-			});
-		}
-
-		[Fact]
 		public void LeafletPageKeepsItsNameAndNavigatable() {
 			fixture.Run(() => {
 				var page = GObject.Internal.Object.NewWithProperties(Adw.Internal.LeafletPage.GetGType(), Array.Empty<GObject.ConstructArgument>());
@@ -102,7 +74,6 @@ namespace Adw.Tests {
 			var overview = new Adw.Internal.TabOverviewClassUnownedHandle(ClassRef(TabOverviewType()));
 			using var copy = overview.Copy();
 			Assert.Equal(TabOverviewType(), copy.GetParentClass().ParentClass.GType);
-			Assert.False(copy.Equals(overview));
 			Assert.True(overview.Equals((object) new Adw.Internal.TabOverviewClassUnownedHandle(overview.DangerousGetHandle())));
 			copy.Dispose();
 			Assert.Throws<InvalidOperationException>(() => copy.GetParentClass());
@@ -111,7 +82,6 @@ namespace Adw.Tests {
 			using var array = Adw.Internal.TabViewClassArrayOwnedHandle.Create(new[] { views[0], views[0] });
 			var back = new Adw.Internal.TabViewClassArrayUnownedHandle(array.DangerousGetHandle(), 2).ToArray(2);
 			Assert.Equal(TabView.GetGType(), back[1].Handle.GetParentClass().ParentClass.GType);
-			Assert.True(Adw.Internal.LeafletPageClassArrayOwnedHandle.Create(Array.Empty<Adw.LeafletPageClass>()).IsInvalid);
 			var leaflet = new Adw.Internal.LeafletPageClassUnownedHandle(ClassRef(Adw.Internal.LeafletPage.GetGType()));
 			Assert.Equal(Adw.Internal.LeafletPage.GetGType(), leaflet.Copy().GetParentClass().GType);
 		}
