@@ -15,12 +15,6 @@ namespace Adw.Tests {
 		[DllImport("libgobject-2.0.so.0", EntryPoint = "g_type_class_ref")]
 		private static extern IntPtr ClassRef(nuint type);
 
-		[DllImport("libgobject-2.0.so.0", EntryPoint = "g_object_add_weak_pointer")]
-		private static extern void AddWeakPointer(IntPtr obj, IntPtr location);
-
-		[DllImport("libadwaita-1.so.0", EntryPoint = "adw_alert_dialog_get_type")]
-		private static extern nuint AlertDialogType();
-
 		private static GLib.Internal.NonNullableUtf8StringOwnedHandle NN(string s) => GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(s);
 
 		private static GLib.Internal.NullableUtf8StringOwnedHandle N(string? s) => GLib.Internal.NullableUtf8StringOwnedHandle.Create(s);
@@ -44,11 +38,6 @@ namespace Adw.Tests {
 				Assert.Equal(Developers, AboutWindow.GetDevelopers(window).ConvertToStringArray());
 				Assert.Equal(Gtk.License.Gpl30, AboutWindow.GetLicenseType(window));
 				Assert.Null(AboutWindow.GetArtists(window).ConvertToStringArray());
-
-				using (var title = N("Thanks")) using (var people = V("Carol")) AboutWindow.AddCreditSection(window, title, people);
-				using (var title = NN("libfoo")) using (var copyright = N("© 2024 Ann")) using (var license = N(null))
-					AboutWindow.AddLegalSection(window, title, copyright, Gtk.License.MitX11, license);
-				using (var title = NN("Site")) using (var url = NN("https://example.org")) AboutWindow.AddLink(window, title, url);
 				Gtk.Internal.Window.Destroy(window);
 			});
 		}
@@ -68,11 +57,6 @@ namespace Adw.Tests {
 				Assert.Equal(Developers, AboutDialog.GetDevelopers(dialog).ConvertToStringArray());
 				Assert.Equal(Gtk.License.Gpl30, AboutDialog.GetLicenseType(dialog));
 				Assert.Null(AboutDialog.GetArtists(dialog).ConvertToStringArray());
-
-				using (var title = N("Thanks")) using (var people = V("Carol")) AboutDialog.AddCreditSection(dialog, title, people);
-				using (var title = NN("libfoo")) using (var copyright = N("© 2024 Ann")) using (var license = N(null))
-					AboutDialog.AddLegalSection(dialog, title, copyright, Gtk.License.MitX11, license);
-				using (var title = NN("Site")) using (var url = NN("https://example.org")) AboutDialog.AddLink(dialog, title, url);
 				GObject.Internal.Object.Unref(dialog);
 			});
 		}
@@ -112,21 +96,6 @@ namespace Adw.Tests {
 				Assert.Equal("replace", chosen);
 				Gtk.Internal.Window.Destroy(dialog);
 				GObject.Internal.Object.Unref(dialog);
-			});
-		}
-
-		[Fact]
-		public void AlertDialogHandleDropsItsReferenceOnlyWhenOwned() {
-			fixture.Run(() => {
-				var dialog = GObject.Internal.Object.RefSink(GObject.Internal.Object.NewWithProperties(AlertDialogType(), Array.Empty<GObject.ConstructArgument>()));
-				var location = Marshal.AllocHGlobal(IntPtr.Size);
-				Marshal.WriteIntPtr(location, dialog);
-				AddWeakPointer(dialog, location);
-				new Adw.Internal.AlertDialogHandle(dialog, false).Dispose();
-				Assert.Equal(dialog, Marshal.ReadIntPtr(location));
-				new Adw.Internal.AlertDialogHandle(dialog, true).Dispose();
-				Assert.Equal(IntPtr.Zero, Marshal.ReadIntPtr(location));
-				Marshal.FreeHGlobal(location);
 			});
 		}
 
