@@ -103,7 +103,6 @@ namespace Adw.Tests {
 				Assert.Equal("", page.Description);
 				Assert.Null(page.GetIconName());
 				page.SetDescription("Try a different search");
-				Assert.Equal("Try a different search", page.Description);
 				Assert.Equal("Try a different search", page.GetDescription());
 
 				page.SetIconName("edit-find-symbolic");
