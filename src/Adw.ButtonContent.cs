@@ -122,8 +122,9 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	[global::GObject.VersionAttribute("4.10")]
 	public global::Gtk.ATContext? GetAtContext() 
 	{
-		// Non-nullable wrap, because the native side creates the context on demand.
-		return (global::Gtk.ATContext?) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.ATContext>(global::Gtk.Internal.Accessible.GetAtContext((this.Handle.DangerousGetHandle())), true);
+		// Nullable wrap: the native side creates the context on demand, but gives none while the
+		// widget is being destroyed.
+		return (global::Gtk.ATContext?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.ATContext>(global::Gtk.Internal.Accessible.GetAtContext((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <param name="x">

@@ -211,7 +211,7 @@ namespace Adw
         {
             var rawResult = Gtk.Internal.Accessible.GetAtContext(Handle.DangerousGetHandle());
             // true hands the returned reference over to the wrapper.
-            var result = GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(rawResult, true);
+            var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.ATContext>(rawResult, true);
             return result;
         }
         /// <summary>

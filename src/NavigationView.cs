@@ -407,7 +407,7 @@ public sealed class NavigationView : Gtk.Widget, Adw.Swipeable, GObject.GTypePro
         // The tags become a native UTF-8 string array whose Size is passed as the count, so the
         // native side reads exactly tags.Length entries. For example, tags {"a", "b"} gives a
         // count of 2, and the stack is rebuilt from those pages in that order.
-        var tagsHandle = GLib.Internal.Utf8StringArraySizedOwnedHandle.Create(tags);
+        using var tagsHandle = GLib.Internal.Utf8StringArraySizedOwnedHandle.Create(tags);
         Adw.Internal.NavigationView.ReplaceWithTags(this.Handle.DangerousGetHandle(), tagsHandle, tagsHandle.Size);
     }
 

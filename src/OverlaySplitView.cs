@@ -409,7 +409,7 @@ namespace Adw
             var result = Gtk.Internal.Accessible.GetAtContext(this.Handle.DangerousGetHandle());
             // The returned context is wrapped with ownsHandle true, so the wrapper takes over the
             // reference the native call hands back.
-            return (Gtk.ATContext?) GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(result, true);
+            return (Gtk.ATContext?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.ATContext>(result, true);
         }
 
         /// <since_tree_version><version av="4" kv="10"/></since_tree_version>

@@ -204,7 +204,7 @@ namespace Adw
 		public unsafe Gtk.ATContext? GetAtContext() 
 		{
 			var retVal = Gtk.Internal.Accessible.GetAtContext(this.Handle.DangerousGetHandle());
-			var retValMarshaled = GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(retVal, true);
+			var retValMarshaled = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.ATContext>(retVal, true);
 			return retValMarshaled == null ? null : (Gtk.ATContext) retValMarshaled;
 		}
 		

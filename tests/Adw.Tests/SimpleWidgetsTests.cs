@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
 using Xunit;
 
 namespace Adw.Tests {
@@ -8,6 +10,11 @@ namespace Adw.Tests {
 		private readonly AppFixture fixture;
 
 		public SimpleWidgetsTests(AppFixture fixture) => this.fixture = fixture;
+
+		[DllImport("libgobject-2.0.so.0", EntryPoint = "g_object_run_dispose")]
+		private static extern void RunDispose(IntPtr instance);
+
+		private static readonly GObject.Signal<Adw.Spinner> DestroySignal = new("destroy", "OnDestroy");
 
 		private static IEnumerable<Gtk.Widget> Descendants(Gtk.Widget widget) {
 			for (var child = widget.GetFirstChild(); child is not null; child = child.GetNextSibling()) {
@@ -146,6 +153,14 @@ namespace Adw.Tests {
 				}
 				paintable.SetWidget(null);
 				Assert.Null(paintable.GetWidget());
+
+				// While the spinner is destroyed, GTK gives it no accessibility context.
+				Exception? error = new("destroy was not emitted");
+				Gtk.ATContext? context = null;
+				DestroySignal.Connect(spinner, (s, _) => error = Record.Exception(() => context = s.GetAtContext()));
+				RunDispose(spinner.Handle.DangerousGetHandle());
+				Assert.Null(error);
+				Assert.Null(context);
 			});
 		}
 
