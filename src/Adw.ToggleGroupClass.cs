@@ -1,5 +1,0 @@
-namespace Adw;
-
-public sealed partial class ToggleGroupClass
-{
-}
