@@ -33,7 +33,7 @@ public sealed class Breakpoint : global::GObject.Object, global::Gtk.Buildable, 
 	}
 
 	/// <summary>Constructor for non-Gtk subclasses.</summary>
-	public Breakpoint(global::Adw.Internal.BreakpointHandle handle) : base((global::GObject.Internal.ObjectHandle) handle)
+	public Breakpoint(global::Adw.Internal.BreakpointHandle handle) : base(handle)
 	{
 	}
 

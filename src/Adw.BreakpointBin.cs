@@ -28,7 +28,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	}
 
 	/// <summary>Constructor for non-Gtk subclasses.</summary>
-	public BreakpointBin(global::Adw.Internal.BreakpointBinHandle handle) : base((global::Gtk.Internal.WidgetHandle) handle)
+	public BreakpointBin(global::Adw.Internal.BreakpointBinHandle handle) : base(handle)
 	{
 	}
 
@@ -71,7 +71,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	{
 		// Wrapped as owned (true) because this getter returns a new reference. A null pointer
 		// yields null.
-		return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetAccessibleParent((this.Handle.DangerousGetHandle())), true);
+		return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetAccessibleParent((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <summary>
@@ -128,7 +128,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	{
 		// The out parameters are filled by the native call even when it returns false, so callers
 		// should check the result before using them.
-		var retnNative = (bool) global::Gtk.Internal.Accessible.GetBounds((this.Handle.DangerousGetHandle()), out x, out y, out width, out height);
+		var retnNative = global::Gtk.Internal.Accessible.GetBounds((this.Handle.DangerousGetHandle()), out x, out y, out width, out height);
 		var retn = retnNative;
 
 		return retn;
@@ -146,7 +146,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	[global::GObject.VersionAttribute("4.10")]
 	public global::Gtk.Accessible? GetFirstAccessibleChild() 
 	{
-		return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetFirstAccessibleChild((this.Handle.DangerousGetHandle())), true);
+		return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetFirstAccessibleChild((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <summary>
@@ -159,7 +159,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	[global::GObject.VersionAttribute("4.10")]
 	public global::Gtk.Accessible? GetNextAccessibleSibling() 
 	{
-		return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetNextAccessibleSibling((this.Handle.DangerousGetHandle())), true);
+		return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetNextAccessibleSibling((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <param name="state">
@@ -180,7 +180,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	[global::GObject.VersionAttribute("4.10")]
 	public bool GetPlatformState(global::Gtk.AccessiblePlatformState state) 
 	{
-		var retnNative = (bool) global::Gtk.Internal.Accessible.GetPlatformState((this.Handle.DangerousGetHandle()), state);
+		var retnNative = global::Gtk.Internal.Accessible.GetPlatformState((this.Handle.DangerousGetHandle()), state);
 		var retn = retnNative;
 
 		return retn;
@@ -335,7 +335,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	{
 		var retnNative = global::Adw.Internal.BreakpointBin.GetChild((this.Handle.DangerousGetHandle()));
 		// Wrapped without ownership because the bin keeps its child. A null pointer yields null.
-		global::Gtk.Widget? retn = (global::Gtk.Widget) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(retnNative, false);
+		global::Gtk.Widget? retn = global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(retnNative, false);
 		return retn;
 	}
 
@@ -350,7 +350,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	{
 		var retnNative = global::Adw.Internal.BreakpointBin.GetCurrentBreakpoint((this.Handle.DangerousGetHandle()));
 		// The current breakpoint is borrowed, not owned, and is null when no breakpoint applies.
-		global::Adw.Breakpoint? retn = (global::Adw.Breakpoint) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Adw.Breakpoint>(retnNative, false);
+		global::Adw.Breakpoint? retn = global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Adw.Breakpoint>(retnNative, false);
 		return retn;
 	}
 
@@ -378,7 +378,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	public void SetChild(global::Gtk.Widget? child) 
 	{
 		// A null child is sent as a null pointer, which clears the child.
-		global::Adw.Internal.BreakpointBin.SetChild((this.Handle.DangerousGetHandle()), child != null ? ((global::GObject.Object) child).Handle.DangerousGetHandle() : global::System.IntPtr.Zero);
+		global::Adw.Internal.BreakpointBin.SetChild((this.Handle.DangerousGetHandle()), child != null ? child.Handle.DangerousGetHandle() : global::System.IntPtr.Zero);
 	}
 
 	public global::Gtk.Widget Child

@@ -30,7 +30,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	}
 
 	/// <summary>Constructor for non-Gtk subclasses.</summary>
-	public ButtonContent(global::Adw.Internal.ButtonContentHandle handle) : base((global::Gtk.Internal.WidgetHandle) handle)
+	public ButtonContent(global::Adw.Internal.ButtonContentHandle handle) : base(handle)
 	{
 	}
 
@@ -94,7 +94,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	public global::Gtk.Accessible? GetAccessibleParent() 
 	{
 		// Owned wrap; a null pointer yields null.
-		return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetAccessibleParent((this.Handle.DangerousGetHandle())), true);
+		return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetAccessibleParent((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <summary>
@@ -124,7 +124,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	{
 		// Nullable wrap: the native side creates the context on demand, but gives none while the
 		// widget is being destroyed.
-		return (global::Gtk.ATContext?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.ATContext>(global::Gtk.Internal.Accessible.GetAtContext((this.Handle.DangerousGetHandle())), true);
+		return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.ATContext>(global::Gtk.Internal.Accessible.GetAtContext((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <param name="x">
@@ -150,7 +150,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	public bool GetBounds(out int x, out int y, out int width, out int height) 
 	{
 		// The out values should not be trusted when the call returns false.
-		var retnNative = (bool) global::Gtk.Internal.Accessible.GetBounds((this.Handle.DangerousGetHandle()), out x, out y, out width, out height);
+		var retnNative = global::Gtk.Internal.Accessible.GetBounds((this.Handle.DangerousGetHandle()), out x, out y, out width, out height);
 		var retn = retnNative;
 
 		return retn;
@@ -168,7 +168,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	[global::GObject.VersionAttribute("4.10")]
 	public global::Gtk.Accessible? GetFirstAccessibleChild() 
 	{
-		return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetFirstAccessibleChild((this.Handle.DangerousGetHandle())), true);
+		return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetFirstAccessibleChild((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <summary>
@@ -181,7 +181,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	[global::GObject.VersionAttribute("4.10")]
 	public global::Gtk.Accessible? GetNextAccessibleSibling() 
 	{
-		return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetNextAccessibleSibling((this.Handle.DangerousGetHandle())), true);
+		return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetNextAccessibleSibling((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <param name="state">
@@ -202,7 +202,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	[global::GObject.VersionAttribute("4.10")]
 	public bool GetPlatformState(global::Gtk.AccessiblePlatformState state) 
 	{
-		var retnNative = (bool) global::Gtk.Internal.Accessible.GetPlatformState((this.Handle.DangerousGetHandle()), state);
+		var retnNative = global::Gtk.Internal.Accessible.GetPlatformState((this.Handle.DangerousGetHandle()), state);
 		var retn = retnNative;
 
 		return retn;
@@ -337,7 +337,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	[global::GObject.VersionAttribute("1.4")]
 	public bool GetCanShrink() 
 	{
-		return (bool) global::Adw.Internal.ButtonContent.GetCanShrink((this.Handle.DangerousGetHandle()));
+		return global::Adw.Internal.ButtonContent.GetCanShrink((this.Handle.DangerousGetHandle()));
 	}
 
 	/// <summary>
@@ -371,7 +371,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	/// </returns>
 	public bool GetUseUnderline() 
 	{
-		return (bool) global::Adw.Internal.ButtonContent.GetUseUnderline((this.Handle.DangerousGetHandle()));
+		return global::Adw.Internal.ButtonContent.GetUseUnderline((this.Handle.DangerousGetHandle()));
 	}
 
 	/// <param name="canShrink">
@@ -437,7 +437,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 		// go through property definitions. Both paths reach the same native state.
 		get
 		{
-			return (bool) global::Adw.Internal.ButtonContent.GetCanShrink((this.Handle.DangerousGetHandle()));
+			return global::Adw.Internal.ButtonContent.GetCanShrink((this.Handle.DangerousGetHandle()));
 		}
 
 		set
@@ -484,7 +484,7 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	{
 		get
 		{
-			return (bool) global::Adw.Internal.ButtonContent.GetUseUnderline((this.Handle.DangerousGetHandle()));
+			return global::Adw.Internal.ButtonContent.GetUseUnderline((this.Handle.DangerousGetHandle()));
 		}
 
 		set

@@ -20,7 +20,7 @@ namespace Adw {
 		/// The handle is cast to its base handle type so that Gtk.Application can own the same
 		/// native object.
 		/// </summary>
-		public Application(Adw.Internal.ApplicationHandle handle) : base((Gtk.Internal.ApplicationHandle) handle) {}
+		public Application(Adw.Internal.ApplicationHandle handle) : base(handle) {}
 
 		/// <summary>
 		/// Public constructor for Application.
@@ -72,7 +72,7 @@ namespace Adw {
 			// the pointer after this call.
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			Gio.Internal.ActionGroup.ActionAdded(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle);
+			Gio.Internal.ActionGroup.ActionAdded(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
 		}
 
 		public static readonly GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionEnabledChangedSignalArgs> ActionEnabledChangedSignal = new GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionEnabledChangedSignalArgs>(
@@ -88,7 +88,7 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			Gio.Internal.ActionGroup.ActionEnabledChanged(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle, enabled);
+			Gio.Internal.ActionGroup.ActionEnabledChanged(Handle.DangerousGetHandle(), actionNameOwnedConvHandle, enabled);
 		}
 
 		public static readonly GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionRemovedSignalArgs> ActionRemovedSignal = new GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionRemovedSignalArgs>(
@@ -104,7 +104,7 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			Gio.Internal.ActionGroup.ActionRemoved(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle);
+			Gio.Internal.ActionGroup.ActionRemoved(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
 		}
 
 		public static readonly GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionStateChangedSignalArgs> ActionStateChangedSignal = new GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionStateChangedSignalArgs>(
@@ -121,7 +121,7 @@ namespace Adw {
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
 			// state must not be null, because its Handle is read without a null check.
-			Gio.Internal.ActionGroup.ActionStateChanged(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle, (GLib.Internal.VariantHandle)state.Handle);
+			Gio.Internal.ActionGroup.ActionStateChanged(Handle.DangerousGetHandle(), actionNameOwnedConvHandle, state.Handle);
 		}
 
 		/// <summary>
@@ -137,7 +137,7 @@ namespace Adw {
 			GLib.Internal.VariantHandle parameterHandle = parameter?.Handle;
 			if (parameterHandle is null)
 				parameterHandle = GLib.Internal.VariantUnownedHandle.NullHandle;
-			Gio.Internal.ActionGroup.ActivateAction(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle, parameterHandle);
+			Gio.Internal.ActionGroup.ActivateAction(Handle.DangerousGetHandle(), actionNameOwnedConvHandle, parameterHandle);
 		}
 
 		/// <summary>
@@ -149,7 +149,7 @@ namespace Adw {
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
 			// Unlike ActivateAction, value must not be null, because its Handle is read directly.
-			Gio.Internal.ActionGroup.ChangeActionState(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle, (GLib.Internal.VariantHandle)value.Handle);
+			Gio.Internal.ActionGroup.ChangeActionState(Handle.DangerousGetHandle(), actionNameOwnedConvHandle, value.Handle);
 		}
 
 		/// <summary>
@@ -161,7 +161,7 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionEnabled(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionEnabled(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
 			return result;
 		}
 
@@ -174,10 +174,10 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionParameterType(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionParameterType(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
 			// The returned type belongs to the action group, so it is copied before wrapping; an
 			// invalid handle means the action has no parameter and maps to null.
-			return result.IsInvalid ? null : new GLib.VariantType(((GLib.Internal.VariantTypeHandle)result).OwnedCopy());
+			return result.IsInvalid ? null : new GLib.VariantType(result.OwnedCopy());
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionState(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionState(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
 			// An invalid handle means the action has no state, so null is returned instead of a
 			// wrapper.
 			return result.IsInvalid ? null : new GLib.Variant(result);
@@ -204,7 +204,7 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionStateHint(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionStateHint(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
 			// An invalid handle means there is no hint for this action, so null is returned.
 			return result.IsInvalid ? null : new GLib.Variant(result);
 		}
@@ -218,10 +218,10 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionStateType(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionStateType(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
 			// The native type is not owned by the caller, so an owned copy is wrapped; an invalid
 			// handle means the action is stateless and yields null.
-			return result.IsInvalid ? null : new GLib.VariantType(((GLib.Internal.VariantTypeHandle)result).OwnedCopy());
+			return result.IsInvalid ? null : new GLib.VariantType(result.OwnedCopy());
 		}
 
 		/// <summary>
@@ -233,7 +233,7 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.HasAction(Handle.DangerousGetHandle(), (GLib.Internal.NonNullableUtf8StringHandle)actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.HasAction(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
 			return result;
 		}
 
@@ -247,7 +247,7 @@ namespace Adw {
 			var result = Gio.Internal.ActionGroup.ListActions(Handle.DangerousGetHandle());
 			// The native list is NULL-terminated; a null result is treated as an error, so an
 			// empty group still yields an empty array, never null.
-			return ((GLib.Internal.Utf8StringArrayNullTerminatedHandle)result).ConvertToStringArray() ?? throw new System.Exception("Unexpected null value");
+			return result.ConvertToStringArray() ?? throw new System.Exception("Unexpected null value");
 		}
 
 		/// <remarks>
@@ -256,7 +256,7 @@ namespace Adw {
 		[Version("2.32")]
 		public void AddAction(Gio.Action action) =>
 			Gio.Internal.ActionMap.AddAction(
-				((GObject.Object) this).Handle.DangerousGetHandle(),
+				this.Handle.DangerousGetHandle(),
 				((GObject.Object) action).Handle.DangerousGetHandle()
 			);
 
@@ -266,8 +266,8 @@ namespace Adw {
 		[Version("2.32")]
 		public void AddActionEntries(Gio.ActionEntry[] entries, IntPtr userData) =>
 			Gio.Internal.ActionMap.AddActionEntries(
-				((GObject.Object) this).Handle.DangerousGetHandle(),
-				(Gio.Internal.ActionEntryArrayHandle) Gio.Internal.ActionEntryArrayOwnedHandle.Create(entries),
+				this.Handle.DangerousGetHandle(),
+				Gio.Internal.ActionEntryArrayOwnedHandle.Create(entries),
 				entries.Length,
 				userData
 			);
@@ -283,12 +283,12 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			var result = Gio.Internal.ActionMap.LookupAction(
-					((GObject.Object) this).Handle.DangerousGetHandle(),
-					(GLib.Internal.NonNullableUtf8StringHandle) actionNameOwnedHandle
+					this.Handle.DangerousGetHandle(),
+					actionNameOwnedHandle
 				);
 			// LookupAction returns a borrowed reference owned by the action map, so the wrapper
 			// does not take ownership. A missing action yields null rather than an exception.
-			return (Gio.Action)GObject.Internal.InstanceWrapper.WrapNullableHandle<Gio.ActionHelper>(result, false);
+			return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gio.ActionHelper>(result, false);
 		}
 
 		/// <remarks>
@@ -299,8 +299,8 @@ namespace Adw {
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
 			Gio.Internal.ActionMap.RemoveAction(
-				((GObject.Object) this).Handle.DangerousGetHandle(),
-				(GLib.Internal.NonNullableUtf8StringHandle) actionNameOwnedHandle
+				this.Handle.DangerousGetHandle(),
+				actionNameOwnedHandle
 			);
 		}
 
@@ -310,8 +310,8 @@ namespace Adw {
 		[Version("2.78")]
 		public void RemoveActionEntries(Gio.ActionEntry[] entries) =>
 			Gio.Internal.ActionMap.RemoveActionEntries(
-				((GObject.Object) this).Handle.DangerousGetHandle(),
-				(Gio.Internal.ActionEntryArrayHandle) Gio.Internal.ActionEntryArrayOwnedHandle.Create(entries),
+				this.Handle.DangerousGetHandle(),
+				Gio.Internal.ActionEntryArrayOwnedHandle.Create(entries),
 				entries.Length
 			);
 
@@ -378,7 +378,7 @@ namespace Adw {
 			var result = Internal.Application.GetStyleManager(Handle.DangerousGetHandle());
 			// The style manager is borrowed, not owned, so wrapping it with ownsHandle false keeps
 			// disposal of this wrapper from dropping the native reference.
-			return (Adw.StyleManager) GObject.Internal.InstanceWrapper.WrapHandle<Adw.StyleManager>(result, false);
+			return GObject.Internal.InstanceWrapper.WrapHandle<Adw.StyleManager>(result, false);
 		}
 
 		static Application() {

@@ -23,7 +23,7 @@ namespace Adw {
 
 			// Two wrappers are equal when their handles are equal, even if they are separate
 			// objects.
-			return Handle.Equals((Adw.Internal.ApplicationClassHandle) other.Handle);
+			return Handle.Equals(other.Handle);
 		}
 
 		public override bool Equals(object obj)

@@ -31,7 +31,7 @@ namespace Adw
         /// Wraps an existing native handle without changing its reference count. The creation
         /// helpers below decide which references the wrapper holds.
         /// </summary>
-        protected internal Banner(Adw.Internal.BannerHandle handle) : base ((Gtk.Internal.WidgetHandle) handle)
+        protected internal Banner(Adw.Internal.BannerHandle handle) : base (handle)
         {
         }
 
@@ -221,7 +221,7 @@ namespace Adw
             // and cast back. Passing true hands the returned reference to the wrapper; a null
             // pointer gives null.
             var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(rawResult, true);
-            return (Gtk.Accessible?) result;
+            return result;
         }
         /// <summary>
         /// <para>Retrieves the <see cref="Gtk.AccessibleRole"/> for the given <c>self</c>.
@@ -290,7 +290,7 @@ namespace Adw
         {
             var rawResult = Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle());
             var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(rawResult, true);
-            return (Gtk.Accessible?) result;
+            return result;
         }
         /// <summary>
         /// <para>Retrieves the next accessible sibling of an accessible implementation.
@@ -303,7 +303,7 @@ namespace Adw
         {
             var rawResult = Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle());
             var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(rawResult, true);
-            return (Gtk.Accessible?) result;
+            return result;
         }
         /// <summary>
         /// <para>Queries a platform state, such as focus.
@@ -507,7 +507,7 @@ namespace Adw
         public void SetActionTargetValue(GLib.Variant? targetValue)
         {
             // null is sent as the null variant handle, which unsets the target value.
-            var targetValueOwnedHandle = (GLib.Internal.VariantHandle?) targetValue?.Handle ?? GLib.Internal.VariantUnownedHandle.NullHandle;
+            var targetValueOwnedHandle = targetValue?.Handle ?? GLib.Internal.VariantUnownedHandle.NullHandle;
             Gtk.Internal.Actionable.SetActionTargetValue(Handle.DangerousGetHandle(), targetValueOwnedHandle);
         }
         /// <summary>

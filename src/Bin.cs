@@ -13,7 +13,7 @@ namespace Adw
         /// Wraps a native handle without changing its reference count. It is protected internal
         /// because Bin is not sealed and derived widgets chain to it.
         /// </summary>
-        protected internal Bin(Adw.Internal.BinHandle handle) : base ((Gtk.Internal.WidgetHandle) handle)
+        protected internal Bin(Adw.Internal.BinHandle handle) : base (handle)
         {
         }
 
@@ -185,7 +185,7 @@ namespace Adw
             // The interface return type is wrapped as Gtk.AccessibleHelper and cast back. true
             // transfers the returned reference, and a null pointer yields null.
             var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(rawResult, true);
-            return (Gtk.Accessible?) result;
+            return result;
         }
         /// <summary>
         /// <para>Retrieves the <see cref="Gtk.AccessibleRole"/> for the given <c>self</c>.
@@ -254,7 +254,7 @@ namespace Adw
         {
             var rawResult = Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle());
             var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(rawResult, true);
-            return (Gtk.Accessible?) result;
+            return result;
         }
         /// <summary>
         /// <para>Retrieves the next accessible sibling of an accessible implementation.
@@ -267,7 +267,7 @@ namespace Adw
         {
             var rawResult = Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle());
             var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(rawResult, true);
-            return (Gtk.Accessible?) result;
+            return result;
         }
         /// <summary>
         /// <para>Queries a platform state, such as focus.

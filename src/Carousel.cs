@@ -62,7 +62,7 @@ namespace Adw {
 		/// </summary>
 		public static Adw.Carousel NewFromPointer (nint ptr, bool ownsHandle)
 		{
-			return (Adw.Carousel) global::GObject.Internal.InstanceWrapper.WrapHandle<Adw.Carousel>(ptr, ownsHandle);
+			return global::GObject.Internal.InstanceWrapper.WrapHandle<Adw.Carousel>(ptr, ownsHandle);
 		}
 
 		/// <summary>
@@ -209,7 +209,7 @@ namespace Adw {
 			// A nullable wrap returns null when there is no accessible parent; the concrete helper
 			// type is needed because an interface cannot be instantiated, and owned: true makes
 			// the wrapper take the returned reference.
-			return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle()), owned: true);
+			return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle()), owned: true);
 		}
 
 		/// <summary>
@@ -230,7 +230,7 @@ namespace Adw {
 		{
 			// Uses the non-nullable wrap with ownership, so the returned context is always treated
 			// as present and its reference is taken by the wrapper.
-			return (global::Gtk.ATContext) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.ATContext>(Gtk.Internal.Accessible.GetAtContext(Handle.DangerousGetHandle()), true);
+			return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.ATContext>(Gtk.Internal.Accessible.GetAtContext(Handle.DangerousGetHandle()), true);
 		}
 
 		/// <summary>
@@ -261,7 +261,7 @@ namespace Adw {
 		[Version("4.10")]
 		public new global::Gtk.Accessible? GetFirstAccessibleChild()
 		{
-			return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle()), owned: true);
+			return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle()), owned: true);
 		}
 
 		/// <summary>
@@ -276,7 +276,7 @@ namespace Adw {
 		[Version("4.10")]
 		public new global::Gtk.Accessible? GetNextAccessibleSibling()
 		{
-			return (global::Gtk.Accessible?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle()), owned: true);
+			return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle()), owned: true);
 		}
 
 		/// <summary>
@@ -431,7 +431,7 @@ namespace Adw {
 		{
 			// The child is cast to GObject.Object to reach its handle, so a null child throws
 			// before any native call is made.
-			Adw.Internal.Carousel.Append(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle());
+			Adw.Internal.Carousel.Append(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 		}
 
 		/// <summary>
@@ -567,7 +567,7 @@ namespace Adw {
 		{
 			// The position is a signed int, unlike the unsigned page indexes elsewhere, and is
 			// passed to the native call unchanged.
-			Adw.Internal.Carousel.Insert(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle(), position);
+			Adw.Internal.Carousel.Insert(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle(), position);
 		}
 
 		/// <summary>
@@ -575,7 +575,7 @@ namespace Adw {
 		/// </summary>
 		public void Prepend(global::Gtk.Widget child)
 		{
-			Adw.Internal.Carousel.Prepend(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle());
+			Adw.Internal.Carousel.Prepend(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 		}
 
 		/// <summary>
@@ -585,7 +585,7 @@ namespace Adw {
 		{
 			// Takes the child widget itself rather than an index; the same null cast rule as
 			// Append applies.
-			Adw.Internal.Carousel.Remove(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle());
+			Adw.Internal.Carousel.Remove(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 		}
 
 		/// <summary>
@@ -595,7 +595,7 @@ namespace Adw {
 		{
 			// Moves an existing child to the given signed position, passed through unchanged as in
 			// Insert.
-			Adw.Internal.Carousel.Reorder(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle(), position);
+			Adw.Internal.Carousel.Reorder(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle(), position);
 		}
 
 		/// <summary>
@@ -607,7 +607,7 @@ namespace Adw {
 		{
 			// The animate flag picks between an animated scroll and an immediate jump; the widget
 			// goes through the same cast as the page methods.
-			Adw.Internal.Carousel.ScrollTo(this.Handle.DangerousGetHandle(), ((global::GObject.Object) widget).Handle.DangerousGetHandle(), animate);
+			Adw.Internal.Carousel.ScrollTo(this.Handle.DangerousGetHandle(), widget.Handle.DangerousGetHandle(), animate);
 		}
 
 		/// <summary>
@@ -809,7 +809,7 @@ namespace Adw {
 					// Reads slot 1 because a GObject signal's argument array places the emitting
 					// instance in slot 0 and the first signal parameter, here the page index,
 					// after it.
-					return (uint) global::GObject.SignalArgs.Extract<uint> (Args[1]);
+					return global::GObject.SignalArgs.Extract<uint> (Args[1]);
 				}
 			}
 		}

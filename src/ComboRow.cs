@@ -62,7 +62,7 @@ namespace Adw
 		/// <param name = "ownsHandle">
 		/// Whether the constructed instance should own its memory.
 		/// </param>
-		public static new global::Adw.ComboRow NewFromPointer(nint ptr, bool ownsHandle) => (global::Adw.ComboRow) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ComboRow>(ptr, ownsHandle);
+		public static new global::Adw.ComboRow NewFromPointer(nint ptr, bool ownsHandle) => global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ComboRow>(ptr, ownsHandle);
 
 		/// <summary>
 		/// Constructs a new instance for the corresponding native type.
@@ -207,7 +207,7 @@ namespace Adw
 		{
 			// The native call returns the raw enum value, which is cast straight to the managed
 			// AccessibleRole with no range check.
-			return (global::Gtk.AccessibleRole)global::Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
+			return global::Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
 		}
 
 		/// <summary>Retrieves the <c>GtkATContext</c> for an accessible object.</summary>
@@ -232,7 +232,7 @@ namespace Adw
 		{
 			// The four out parameters are filled by the native call. Their values are only
 			// meaningful when the returned flag is true.
-			return (bool)global::Gtk.Internal.Accessible.GetBounds(Handle.DangerousGetHandle(), out x, out y, out width, out height);
+			return global::Gtk.Internal.Accessible.GetBounds(Handle.DangerousGetHandle(), out x, out y, out width, out height);
 		}
 
 		/// <summary>Retrieves the accessible object that is the first child of the given accessible.</summary>
@@ -279,7 +279,7 @@ namespace Adw
 		public bool GetPlatformState(global::Gtk.AccessiblePlatformState state)
 		{
 			// The native result is cast to bool for the given platform state.
-			return (bool)global::Gtk.Internal.Accessible.GetPlatformState(Handle.DangerousGetHandle(), state);
+			return global::Gtk.Internal.Accessible.GetPlatformState(Handle.DangerousGetHandle(), state);
 		}
 
 		/// <summary>Resets the accessible <paramref name="property" /> of the accessible to its default value.</summary>
@@ -476,7 +476,7 @@ namespace Adw
 		{
 			// Reads the role straight from the native getter, while the setter goes through the
 			// property definition.
-			get => (global::Gtk.AccessibleRole)global::Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
+			get => global::Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
 			set => global::Gtk.Accessible.AccessibleRolePropertyDefinition.Set(this, value);
 		}
 		
@@ -561,7 +561,7 @@ namespace Adw
 		{
 			// The raw native value is cast to StringFilterMatchMode.
 			var raw_ret = Adw.Internal.ComboRow.GetSearchMatchMode(Handle.DangerousGetHandle());
-			global::Gtk.StringFilterMatchMode ret = (global::Gtk.StringFilterMatchMode)raw_ret;
+			global::Gtk.StringFilterMatchMode ret = raw_ret;
 			return ret;
 		}
 
@@ -789,9 +789,8 @@ namespace Adw
 	}
 
 	/// <summary>
-	/// DURATION_INFINITE is uint.MaxValue, used as the infinite-duration marker. VERSION_S is a
-	/// compile-time concatenation that yields the same major, minor and micro numbers as the three
-	/// int constants.
+	/// DURATION_INFINITE is uint.MaxValue, used as the infinite-duration marker. VERSION_S holds
+	/// the same major, minor and micro numbers as the three int constants.
 	/// </summary>
 	public partial class Constants
 	{
@@ -799,18 +798,18 @@ namespace Adw
 		/// <remarks>
 		/// Largest uint value, used as a duration that never ends, so arithmetic on it can overflow.
 		/// </remarks>
-		public const uint DURATION_INFINITE = (uint) 4294967295;
+		public const uint DURATION_INFINITE = uint.MaxValue;
 		
 		/// <summary>A number which identifies the major version of libadwaita used to build the application.</summary>
-		public const int MAJOR_VERSION = (int) 1;
+		public const int MAJOR_VERSION = 1;
 		
 		/// <summary>A number which identifies the micro version of libadwaita used to build the application.</summary>
-		public const int MICRO_VERSION = (int) 1;
+		public const int MICRO_VERSION = 1;
 		
 		/// <summary>A number which identifies the minor version of libadwaita used to build the application.</summary>
-		public const int MINOR_VERSION = (int) 9;
+		public const int MINOR_VERSION = 9;
 
 		/// <summary>A string which identifies the version of libadwaita used to build the application, "1.9.1".</summary>
-		public const string VERSION_S = (string) "1.9" + ".1";
+		public const string VERSION_S = "1.9.1";
 	}
 }

@@ -29,15 +29,15 @@ public sealed partial class ComboRowClass {
 
     public bool Equals(Adw.ComboRowClass? other)
     {
-        if (((object) other) == null) { return false; }
-        if (((object) this) == ((object) other)) { return true; }
+        if (other == null) { return false; }
+        if (this == other) { return true; }
         // Two distinct wrappers are equal when their handles compare equal.
         return this.Handle.Equals(other.Handle);
     }
 
     public override bool Equals(object? obj)
     {
-        return ((object) this)==(obj) ? true : obj is Adw.ComboRowClass o && this.Equals(o);
+        return this == obj ? true : obj is Adw.ComboRowClass o && this.Equals(o);
     }
 
     public override int GetHashCode()

@@ -27,7 +27,7 @@ public sealed class Layout : GObject.Object, Gtk.Buildable, GObject.GTypeProvide
         return ret;
     }
 
-    public Layout(Adw.Internal.LayoutHandle handle) : base((GObject.Internal.ObjectHandle) handle)
+    public Layout(Adw.Internal.LayoutHandle handle) : base(handle)
     {
     }
 

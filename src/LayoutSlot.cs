@@ -33,7 +33,7 @@ public sealed class LayoutSlot : Gtk.Widget, Gtk.Accessible, Gtk.Buildable, Gtk.
         return ret;
     }
 
-    public LayoutSlot(Adw.Internal.LayoutSlotHandle handle) : base((Gtk.Internal.WidgetHandle) handle)
+    public LayoutSlot(Adw.Internal.LayoutSlotHandle handle) : base(handle)
     {
     }
 

@@ -79,7 +79,7 @@ namespace Adw
             var result = Adw.Internal.OverlaySplitView.New();
             // The handle is wrapped with ownsHandle false, so the wrapper does not take ownership
             // of the reference returned by the constructor call.
-            return CreateIntern((nint) result, false);
+            return CreateIntern(result, false);
         }
 
         /// <summary><para>
@@ -393,7 +393,7 @@ namespace Adw
             var result = Gtk.Internal.Accessible.GetAccessibleParent(this.Handle.DangerousGetHandle());
             // The parent is wrapped with ownsHandle true and may be null. It comes back typed as
             // the Accessible interface through a helper wrapper rather than as a concrete class.
-            return (Gtk.Accessible) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(result, true);
+            return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(result, true);
         }
 
         public unsafe Gtk.AccessibleRole GetAccessibleRole()
@@ -409,7 +409,7 @@ namespace Adw
             var result = Gtk.Internal.Accessible.GetAtContext(this.Handle.DangerousGetHandle());
             // The returned context is wrapped with ownsHandle true, so the wrapper takes over the
             // reference the native call hands back.
-            return (Gtk.ATContext?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.ATContext>(result, true);
+            return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.ATContext>(result, true);
         }
 
         /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
@@ -429,7 +429,7 @@ namespace Adw
             var result = Gtk.Internal.Accessible.GetFirstAccessibleChild(this.Handle.DangerousGetHandle());
             // A null result means there is no accessible child; the wrapper is created with
             // ownsHandle true.
-            return (Gtk.Accessible?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(result, true);
+            return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(result, true);
         }
 
         /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
@@ -439,7 +439,7 @@ namespace Adw
             var result = Gtk.Internal.Accessible.GetNextAccessibleSibling(this.Handle.DangerousGetHandle());
             // A null result means there is no next sibling; the wrapper is created with ownsHandle
             // true.
-            return (Gtk.Accessible?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(result, true);
+            return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(result, true);
         }
 
         /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
@@ -720,7 +720,7 @@ namespace Adw
         {
             // A null content widget is passed as a zero pointer, which clears the content even
             // though the parameter is declared non-nullable.
-            Adw.Internal.OverlaySplitView.SetContent(this.Handle.DangerousGetHandle(), content == null ? global::System.IntPtr.Zero : ((GObject.Object) content).Handle.DangerousGetHandle());
+            Adw.Internal.OverlaySplitView.SetContent(this.Handle.DangerousGetHandle(), content == null ? global::System.IntPtr.Zero : content.Handle.DangerousGetHandle());
         }
 
         /// <summary><para>
@@ -819,7 +819,7 @@ namespace Adw
         public unsafe void SetSidebar(Gtk.Widget? sidebar)
         {
             // A null sidebar is passed as a zero pointer, which removes the current sidebar.
-            Adw.Internal.OverlaySplitView.SetSidebar(this.Handle.DangerousGetHandle(), sidebar == null ? global::System.IntPtr.Zero : ((GObject.Object) sidebar).Handle.DangerousGetHandle());
+            Adw.Internal.OverlaySplitView.SetSidebar(this.Handle.DangerousGetHandle(), sidebar == null ? global::System.IntPtr.Zero : sidebar.Handle.DangerousGetHandle());
         }
 
         /// <summary><para>

@@ -51,7 +51,7 @@ namespace Adw
 			// A null native pointer comes back as null, and true hands ownership of the returned
 			// reference to the wrapper. GetFirstAccessibleChild and GetNextAccessibleSibling
 			// follow the same pattern.
-			return (Gtk.Accessible) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle()), true);
+			return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle()), true);
 		}
 
 		public Gtk.AccessibleRole GetAccessibleRole()
@@ -63,7 +63,7 @@ namespace Adw
 		public Gtk.ATContext GetAtContext()
 		{
 			// Uses the non-nullable wrap, so a context object is always expected here.
-			return (Gtk.ATContext) GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(Gtk.Internal.Accessible.GetAtContext(Handle.DangerousGetHandle()), true);
+			return GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(Gtk.Internal.Accessible.GetAtContext(Handle.DangerousGetHandle()), true);
 		}
 
 		[Version("4.10")]
@@ -77,13 +77,13 @@ namespace Adw
 		[Version("4.10")]
 		public Gtk.Accessible GetFirstAccessibleChild()
 		{
-			return (Gtk.Accessible) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle()), true);
+			return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle()), true);
 		}
 
 		[Version("4.10")]
 		public Gtk.Accessible GetNextAccessibleSibling()
 		{
-			return (Gtk.Accessible) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle()), true);
+			return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle()), true);
 		}
 
 		[Version("4.10")]
@@ -149,7 +149,7 @@ namespace Adw
 		{
 			// false means the page keeps its reference and the wrapper takes none, unlike the
 			// accessible getters, which pass true. A page without a banner yields null.
-			return (Banner) GObject.Internal.InstanceWrapper.WrapNullableHandle<Banner>(Adw.Internal.PreferencesPage.GetBanner(Handle.DangerousGetHandle()), false);
+			return GObject.Internal.InstanceWrapper.WrapNullableHandle<Banner>(Adw.Internal.PreferencesPage.GetBanner(Handle.DangerousGetHandle()), false);
 		}
 
 		[Version("1.4")]
@@ -169,7 +169,7 @@ namespace Adw
 		{
 			// The index is unsigned, and if the native call returns a null pointer the result is
 			// null rather than an exception.
-			return (PreferencesGroup) GObject.Internal.InstanceWrapper.WrapNullableHandle<PreferencesGroup>(Adw.Internal.PreferencesPage.GetGroup(Handle.DangerousGetHandle(), index), false);
+			return GObject.Internal.InstanceWrapper.WrapNullableHandle<PreferencesGroup>(Adw.Internal.PreferencesPage.GetGroup(Handle.DangerousGetHandle(), index), false);
 		}
 
 		public string GetIconName()
@@ -352,7 +352,7 @@ namespace Adw
 		public static new PreferencesPage NewFromPointer(IntPtr ptr, bool ownsHandle)
 		{
 			// ownsHandle tells the wrapper whether the caller's reference is handed over.
-			return (PreferencesPage) GObject.Internal.InstanceWrapper.WrapHandle<Adw.PreferencesPage>(ptr, ownsHandle);
+			return GObject.Internal.InstanceWrapper.WrapHandle<Adw.PreferencesPage>(ptr, ownsHandle);
 		}
 
 		public static new PreferencesPage New()

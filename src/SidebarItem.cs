@@ -4,7 +4,7 @@ namespace Adw;
 [GObject.HandleAttribute<Adw.Internal.SidebarItemHandle>]
 public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.InstanceFactory
 {
-    protected internal SidebarItem(Adw.Internal.SidebarItemHandle handle) : base((GObject.Internal.ObjectHandle) handle)
+    protected internal SidebarItem(Adw.Internal.SidebarItemHandle handle) : base(handle)
     {
     }
 
@@ -48,7 +48,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     {
         // ownsHandle decides whether the wrapper takes over a reference held by the caller or adds
         // its own.
-        return ((SidebarItem) GObject.Internal.InstanceWrapper.WrapHandle<SidebarItem>(ptr, ownsHandle));
+        return GObject.Internal.InstanceWrapper.WrapHandle<SidebarItem>(ptr, ownsHandle);
     }
 
     /// <summary>
@@ -149,7 +149,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     {
         // Converts a possibly null native string. The declared return type is non-nullable, but a
         // null pointer still converts to null.
-        return ((GLib.Internal.NullableUtf8StringHandle) Adw.Internal.SidebarItem.GetIconName(Handle.DangerousGetHandle())).ConvertToString();
+        return Adw.Internal.SidebarItem.GetIconName(Handle.DangerousGetHandle()).ConvertToString();
     }
 
     /// <summary>
@@ -160,7 +160,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     {
         // The getter does not hand over a reference (false), so the wrapper adds its own instead
         // of taking one. The null-forgiving operator hides a null result from the compiler.
-        return ((Gdk.Paintable) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gdk.PaintableHelper>(Adw.Internal.SidebarItem.GetIconPaintable(Handle.DangerousGetHandle()), false)!);
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gdk.PaintableHelper>(Adw.Internal.SidebarItem.GetIconPaintable(Handle.DangerousGetHandle()), false)!;
     }
 
     /// <summary>
@@ -185,7 +185,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     {
         // The section is borrowed, not owned. The null-forgiving operator hides null for an item
         // that is not in any section.
-        return ((Adw.SidebarSection) GObject.Internal.InstanceWrapper.WrapNullableHandle<Adw.SidebarSection>(Adw.Internal.SidebarItem.GetSection(Handle.DangerousGetHandle()), false)!);
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Adw.SidebarSection>(Adw.Internal.SidebarItem.GetSection(Handle.DangerousGetHandle()), false)!;
     }
 
     /// <summary>
@@ -217,7 +217,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     public Gtk.Widget GetSuffix()
     {
         // The suffix may be null even though the return type does not say so.
-        return ((Gtk.Widget) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.Widget>(Adw.Internal.SidebarItem.GetSuffix(Handle.DangerousGetHandle()), false)!);
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.Widget>(Adw.Internal.SidebarItem.GetSuffix(Handle.DangerousGetHandle()), false)!;
     }
 
     /// <summary>
@@ -355,7 +355,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     public void SetSuffix(Gtk.Widget suffix)
     {
         // A null suffix becomes a null pointer, which removes the current suffix.
-        Adw.Internal.SidebarItem.SetSuffix(Handle.DangerousGetHandle(), suffix == null ? System.IntPtr.Zero : ((GObject.Object) suffix).Handle.DangerousGetHandle());
+        Adw.Internal.SidebarItem.SetSuffix(Handle.DangerousGetHandle(), suffix == null ? System.IntPtr.Zero : suffix.Handle.DangerousGetHandle());
     }
 
     /// <summary>

@@ -36,7 +36,7 @@ public sealed class SidebarItemClass
 
         // Two instances are equal when their handles point at the same native struct, even if they
         // are different managed wrappers.
-        return Handle.Equals((Adw.Internal.SidebarItemClassHandle) other.Handle);
+        return Handle.Equals(other.Handle);
     }
 
     public override bool Equals(object? obj)

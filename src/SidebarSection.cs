@@ -4,7 +4,7 @@ namespace Adw;
 [GObject.HandleAttribute<Adw.Internal.SidebarSectionHandle>]
 public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.NativeObject, GObject.GTypeProvider, System.IDisposable, GObject.InstanceFactory
 {
-    protected internal SidebarSection(Adw.Internal.SidebarSectionHandle handle) : base((GObject.Internal.ObjectHandle) handle)
+    protected internal SidebarSection(Adw.Internal.SidebarSectionHandle handle) : base(handle)
     {
     }
 
@@ -44,7 +44,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     /// <returns>The created instance</returns>
     public static SidebarSection NewFromPointer(nint ptr, bool ownsHandle)
     {
-        return ((SidebarSection) GObject.Internal.InstanceWrapper.WrapHandle<SidebarSection>(ptr, ownsHandle));
+        return GObject.Internal.InstanceWrapper.WrapHandle<SidebarSection>(ptr, ownsHandle);
     }
 
     /// <summary>
@@ -109,7 +109,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     public string? GetBuildableId()
     {
         // Reads through the Gtk.Buildable interface, using this object's own handle.
-        var retval = ((GLib.Internal.NullableUtf8StringHandle) Gtk.Internal.Buildable.GetBuildableId(((GObject.Object) this).Handle.DangerousGetHandle()));
+        var retval = ((GLib.Internal.NullableUtf8StringHandle) Gtk.Internal.Buildable.GetBuildableId(this.Handle.DangerousGetHandle()));
         return retval.ConvertToString();
     }
 
@@ -173,7 +173,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     {
         // Returns a borrowed reference, so the wrapper adds its own. An index past the end yields
         // null.
-        return ((Adw.SidebarItem?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Adw.SidebarItem>(Adw.Internal.SidebarSection.GetItem(Handle.DangerousGetHandle(), index), false));
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Adw.SidebarItem>(Adw.Internal.SidebarSection.GetItem(Handle.DangerousGetHandle(), index), false);
     }
 
     /// <summary>
@@ -184,7 +184,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     {
         // Unlike the other getters, this takes over the returned reference (true), so it must not
         // be wrapped as borrowed.
-        return ((Gio.ListModel) GObject.Internal.InstanceWrapper.WrapHandle<Gio.ListModelHelper>(Adw.Internal.SidebarSection.GetItems(Handle.DangerousGetHandle()), true)!);
+        return GObject.Internal.InstanceWrapper.WrapHandle<Gio.ListModelHelper>(Adw.Internal.SidebarSection.GetItems(Handle.DangerousGetHandle()), true)!;
     }
 
     /// <summary>
@@ -193,7 +193,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     [VersionAttribute("1.9")]
     public Gio.MenuModel? GetMenuModel()
     {
-        return ((Gio.MenuModel?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gio.MenuModel>(Adw.Internal.SidebarSection.GetMenuModel(Handle.DangerousGetHandle()), false));
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gio.MenuModel>(Adw.Internal.SidebarSection.GetMenuModel(Handle.DangerousGetHandle()), false);
     }
 
     /// <summary>
@@ -203,7 +203,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     public Adw.Sidebar GetSidebar()
     {
         // The null-forgiving operator hides null for a section not attached to a sidebar.
-        return ((Adw.Sidebar) GObject.Internal.InstanceWrapper.WrapNullableHandle<Adw.Sidebar>(Adw.Internal.SidebarSection.GetSidebar(Handle.DangerousGetHandle()), false)!);
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Adw.Sidebar>(Adw.Internal.SidebarSection.GetSidebar(Handle.DangerousGetHandle()), false)!;
     }
 
     /// <summary>
@@ -284,7 +284,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     public void SetMenuModel(Gio.MenuModel? menuModel)
     {
         // Null clears the menu. The model is passed as a borrowed pointer.
-        Adw.Internal.SidebarSection.SetMenuModel(Handle.DangerousGetHandle(), menuModel == null ? System.IntPtr.Zero : ((GObject.Object) menuModel).Handle.DangerousGetHandle());
+        Adw.Internal.SidebarSection.SetMenuModel(Handle.DangerousGetHandle(), menuModel == null ? System.IntPtr.Zero : menuModel.Handle.DangerousGetHandle());
     }
 
     /// <summary>

@@ -35,7 +35,7 @@ public sealed class SidebarSectionClass
             return true;
 
         // Equality is decided by the native struct the handles point at, not by wrapper identity.
-        return Handle.Equals((Adw.Internal.SidebarSectionClassHandle) other.Handle);
+        return Handle.Equals(other.Handle);
     }
 
     public override bool Equals(object? obj)

@@ -46,7 +46,7 @@ namespace Adw
 		/// </summary>
 		public static new Spinner NewFromPointer(nint ptr, bool ownsHandle)
 		{
-			return (Spinner)GObject.Internal.InstanceWrapper.WrapHandle<Spinner>(ptr, ownsHandle);
+			return GObject.Internal.InstanceWrapper.WrapHandle<Spinner>(ptr, ownsHandle);
 		}
 		
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "GirCore1009:Used library annotation from another library version", Justification = "This instance is bound to this version of the library.")]
@@ -205,7 +205,7 @@ namespace Adw
 		{
 			var retVal = Gtk.Internal.Accessible.GetAtContext(this.Handle.DangerousGetHandle());
 			var retValMarshaled = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.ATContext>(retVal, true);
-			return retValMarshaled == null ? null : (Gtk.ATContext) retValMarshaled;
+			return retValMarshaled;
 		}
 		
 		/// <summary>

@@ -55,7 +55,7 @@ namespace Adw
 		
 		public static new SpinnerPaintable NewFromPointer(nint ptr, bool ownsHandle)
 		{
-			return (SpinnerPaintable)GObject.Internal.InstanceWrapper.WrapHandle<SpinnerPaintable>(ptr, ownsHandle);
+			return GObject.Internal.InstanceWrapper.WrapHandle<SpinnerPaintable>(ptr, ownsHandle);
 		}
 		
 		/// <summary>
@@ -67,7 +67,7 @@ namespace Adw
 		{
 			// A null widget is passed on as a null pointer, even though the parameter is declared
 			// non-nullable.
-			return CreateInstance(Adw.Internal.SpinnerPaintable.New((widget is null ? IntPtr.Zero : ((GObject.Object) widget).Handle.DangerousGetHandle())));
+			return CreateInstance(Adw.Internal.SpinnerPaintable.New((widget is null ? IntPtr.Zero : widget.Handle.DangerousGetHandle())));
 		}
 
 
@@ -363,7 +363,7 @@ namespace Adw
 		{
 			// Passing null clears the widget, and the native side then has no widget to take style
 			// information from.
-			Adw.Internal.SpinnerPaintable.SetWidget(this.Handle.DangerousGetHandle(), (widget is null ? IntPtr.Zero : ((GObject.Object) widget).Handle.DangerousGetHandle()));
+			Adw.Internal.SpinnerPaintable.SetWidget(this.Handle.DangerousGetHandle(), (widget is null ? IntPtr.Zero : widget.Handle.DangerousGetHandle()));
 		}
 		
 		/// <summary>

@@ -362,7 +362,7 @@ namespace Adw
 		public Gtk.Widget? GetChild() {
 			// Passes false as the ownership flag, unlike the accessible getters, which pass true;
 			// the menu-model and popover getters do the same.
-			var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.Widget>(Internal.SplitButton.GetChild(this.Handle.DangerousGetHandle()), false) as Gtk.Widget;
+			var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.Widget>(Internal.SplitButton.GetChild(this.Handle.DangerousGetHandle()), false);
 			return result;
 		}
 		public Gtk.ArrowType GetDirection() {
@@ -383,11 +383,11 @@ namespace Adw
 			return result;
 		}
 		public Gio.MenuModel? GetMenuModel() {
-			var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gio.MenuModel>(Internal.SplitButton.GetMenuModel(this.Handle.DangerousGetHandle()), false) as Gio.MenuModel;
+			var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gio.MenuModel>(Internal.SplitButton.GetMenuModel(this.Handle.DangerousGetHandle()), false);
 			return result;
 		}
 		public Gtk.Popover? GetPopover() {
-			var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.Popover>(Internal.SplitButton.GetPopover(this.Handle.DangerousGetHandle()), false) as Gtk.Popover;
+			var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.Popover>(Internal.SplitButton.GetPopover(this.Handle.DangerousGetHandle()), false);
 			return result;
 		}
 		public bool GetUseUnderline() {
@@ -410,7 +410,7 @@ namespace Adw
 		public void SetChild(Gtk.Widget? child) {
 			// Null becomes a zero pointer, and other values are reached through their GObject
 			// handle; SetMenuModel and SetPopover pass their arguments the same way.
-			Internal.SplitButton.SetChild(this.Handle.DangerousGetHandle(), child is null ? IntPtr.Zero : ((GObject.Object)child).Handle.DangerousGetHandle());
+			Internal.SplitButton.SetChild(this.Handle.DangerousGetHandle(), child is null ? IntPtr.Zero : child.Handle.DangerousGetHandle());
 		}
 		public void SetDirection(Gtk.ArrowType direction) {
 			Internal.SplitButton.SetDirection(this.Handle.DangerousGetHandle(), direction);
@@ -431,10 +431,10 @@ namespace Adw
 			Internal.SplitButton.SetLabel(this.Handle.DangerousGetHandle(), label_owned);
 		}
 		public void SetMenuModel(Gio.MenuModel? menuModel) {
-			Internal.SplitButton.SetMenuModel(this.Handle.DangerousGetHandle(), menuModel is null ? IntPtr.Zero : ((GObject.Object)menuModel).Handle.DangerousGetHandle());
+			Internal.SplitButton.SetMenuModel(this.Handle.DangerousGetHandle(), menuModel is null ? IntPtr.Zero : menuModel.Handle.DangerousGetHandle());
 		}
 		public void SetPopover(Gtk.Popover? popover) {
-			Internal.SplitButton.SetPopover(this.Handle.DangerousGetHandle(), popover is null ? IntPtr.Zero : ((GObject.Object)popover).Handle.DangerousGetHandle());
+			Internal.SplitButton.SetPopover(this.Handle.DangerousGetHandle(), popover is null ? IntPtr.Zero : popover.Handle.DangerousGetHandle());
 		}
 		public void SetUseUnderline(bool useUnderline) {
 			Internal.SplitButton.SetUseUnderline(this.Handle.DangerousGetHandle(), useUnderline);

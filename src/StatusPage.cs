@@ -19,7 +19,7 @@ namespace Adw
         {
             return CreateIntern(Adw.Internal.StatusPage.New(), false);
         }
-        public StatusPage(Adw.Internal.StatusPageHandle handle) : base((Gtk.Internal.WidgetHandle) handle)
+        public StatusPage(Adw.Internal.StatusPageHandle handle) : base(handle)
         {
         }
         /// <summary>
@@ -43,7 +43,7 @@ namespace Adw
         }
         private static Adw.StatusPage CreateIntern(IntPtr handle, bool ownsHandle)
         {
-            return (Adw.StatusPage) new Adw.StatusPage(new Adw.Internal.StatusPageHandle(handle, ownsHandle));
+            return new Adw.StatusPage(new Adw.Internal.StatusPageHandle(handle, ownsHandle));
         }
         [Adw.VersionAttribute("4.14")]
         public void Announce(string message, Gtk.AccessibleAnnouncementPriority priority)
@@ -52,7 +52,7 @@ namespace Adw
             // ends, so the native side must not keep the pointer after the call returns.
             using (var message_native_owned = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(message))
             {
-                Gtk.Internal.Accessible.Announce(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), message_native_owned, priority);
+                Gtk.Internal.Accessible.Announce(Handle.DangerousGetHandle(), message_native_owned, priority);
             }
         }
         [Adw.VersionAttribute("4.10")]
@@ -61,13 +61,13 @@ namespace Adw
             Gtk.Accessible GtkAccessible;
             // True takes ownership of the returned reference; a null pointer gives back null
             // instead of throwing.
-            GtkAccessible = (Gtk.Accessible) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetAccessibleParent(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()), true);
+            GtkAccessible = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle()), true);
             return GtkAccessible;
         }
         public new Gtk.AccessibleRole GetAccessibleRole()
         {
             Gtk.AccessibleRole GtkAccessibleRole;
-            GtkAccessibleRole = Gtk.Internal.Accessible.GetAccessibleRole(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            GtkAccessibleRole = Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
             return GtkAccessibleRole;
         }
         [Adw.VersionAttribute("4.10")]
@@ -77,7 +77,7 @@ namespace Adw
 #pragma warning disable CS0612
             // Unlike the parent lookup, this uses the non-nullable wrapper, so a null context
             // pointer is not turned into a null result here.
-            GtkAtContext = (Gtk.ATContext) GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(Gtk.Internal.Accessible.GetAtContext(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()), true);
+            GtkAtContext = GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(Gtk.Internal.Accessible.GetAtContext(Handle.DangerousGetHandle()), true);
 #pragma warning restore CS0612
             return GtkAtContext;
         }
@@ -86,7 +86,7 @@ namespace Adw
         {
             // The four out values come straight from native code; the returned bool says whether
             // they hold valid bounds.
-            bool raw_ret = Gtk.Internal.Accessible.GetBounds(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), out x, out y, out width, out height);
+            bool raw_ret = Gtk.Internal.Accessible.GetBounds(Handle.DangerousGetHandle(), out x, out y, out width, out height);
             bool GetBounds_ret = raw_ret;
             return GetBounds_ret;
         }
@@ -94,62 +94,62 @@ namespace Adw
         public new Gtk.Accessible GetFirstAccessibleChild()
         {
             Gtk.Accessible GtkAccessible;
-            GtkAccessible = (Gtk.Accessible) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetFirstAccessibleChild(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()), true);
+            GtkAccessible = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle()), true);
             return GtkAccessible;
         }
         [Adw.VersionAttribute("4.10")]
         public new Gtk.Accessible GetNextAccessibleSibling()
         {
             Gtk.Accessible GtkAccessible;
-            GtkAccessible = (Gtk.Accessible) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetNextAccessibleSibling(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()), true);
+            GtkAccessible = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle()), true);
             return GtkAccessible;
         }
         [Adw.VersionAttribute("4.10")]
         public bool GetPlatformState(Gtk.AccessiblePlatformState state)
         {
-            bool raw_ret = Gtk.Internal.Accessible.GetPlatformState(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), state);
+            bool raw_ret = Gtk.Internal.Accessible.GetPlatformState(Handle.DangerousGetHandle(), state);
             bool GetPlatformState_ret = raw_ret;
             return GetPlatformState_ret;
         }
         public new void ResetProperty(Gtk.AccessibleProperty property)
         {
-            Gtk.Internal.Accessible.ResetProperty(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), property);
+            Gtk.Internal.Accessible.ResetProperty(Handle.DangerousGetHandle(), property);
         }
         public new void ResetRelation(Gtk.AccessibleRelation relation)
         {
-            Gtk.Internal.Accessible.ResetRelation(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), relation);
+            Gtk.Internal.Accessible.ResetRelation(Handle.DangerousGetHandle(), relation);
         }
         public new void ResetState(Gtk.AccessibleState state)
         {
-            Gtk.Internal.Accessible.ResetState(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), state);
+            Gtk.Internal.Accessible.ResetState(Handle.DangerousGetHandle(), state);
         }
         [Adw.VersionAttribute("4.10")]
         public new void SetAccessibleParent(Gtk.Accessible? parent, Gtk.Accessible? nextSibling)
         {
             // A null parent or sibling is passed as a zero pointer, which native code reads as
             // "none".
-            Gtk.Internal.Accessible.SetAccessibleParent(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), ((object) parent) == null ? IntPtr.Zero : ((GObject.Object) parent).Handle.DangerousGetHandle(), ((object) nextSibling) == null ? IntPtr.Zero : ((GObject.Object) nextSibling).Handle.DangerousGetHandle());
+            Gtk.Internal.Accessible.SetAccessibleParent(Handle.DangerousGetHandle(), parent == null ? IntPtr.Zero : ((GObject.Object) parent).Handle.DangerousGetHandle(), nextSibling == null ? IntPtr.Zero : ((GObject.Object) nextSibling).Handle.DangerousGetHandle());
         }
         [Adw.VersionAttribute("4.10")]
         public new void UpdateNextAccessibleSibling(Gtk.Accessible? newSibling)
         {
-            Gtk.Internal.Accessible.UpdateNextAccessibleSibling(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), ((object) newSibling) == null ? IntPtr.Zero : ((GObject.Object) newSibling).Handle.DangerousGetHandle());
+            Gtk.Internal.Accessible.UpdateNextAccessibleSibling(Handle.DangerousGetHandle(), newSibling == null ? IntPtr.Zero : ((GObject.Object) newSibling).Handle.DangerousGetHandle());
         }
         [Adw.VersionAttribute("4.18")]
         public new void UpdatePlatformState(Gtk.AccessiblePlatformState state)
         {
-            Gtk.Internal.Accessible.UpdatePlatformState(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), state);
+            Gtk.Internal.Accessible.UpdatePlatformState(Handle.DangerousGetHandle(), state);
         }
         public new string GetBuildableId()
         {
-            string __result = Gtk.Internal.Buildable.GetBuildableId(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()).ConvertToString();
+            string __result = Gtk.Internal.Buildable.GetBuildableId(Handle.DangerousGetHandle()).ConvertToString();
             return __result;
         }
         public new Gtk.AccessibleRole AccessibleRole
         {
             get
             {
-                return Gtk.Internal.Accessible.GetAccessibleRole(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+                return Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
             }
             set
             {
@@ -174,7 +174,7 @@ namespace Adw
         {
             // False means no reference is taken over; the page keeps owning its child, and an
             // unset child comes back as null.
-            Gtk.Widget __result = (Gtk.Widget) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.Widget>(Adw.Internal.StatusPage.GetChild(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()), false);
+            Gtk.Widget __result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.Widget>(Adw.Internal.StatusPage.GetChild(Handle.DangerousGetHandle()), false);
             return __result;
         }
         public static readonly GObject.Property<string, Adw.StatusPage> DescriptionPropertyDefinition = new GObject.Property<string, Adw.StatusPage>("description", "Description");
@@ -191,7 +191,7 @@ namespace Adw
         }
         public string GetDescription()
         {
-            string __result = Adw.Internal.StatusPage.GetDescription(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()).ConvertToString();
+            string __result = Adw.Internal.StatusPage.GetDescription(Handle.DangerousGetHandle()).ConvertToString();
             return __result;
         }
         public static readonly GObject.Property<string, Adw.StatusPage> IconNamePropertyDefinition = new GObject.Property<string, Adw.StatusPage>("icon-name", "IconName");
@@ -208,7 +208,7 @@ namespace Adw
         }
         public string GetIconName()
         {
-            string __result = Adw.Internal.StatusPage.GetIconName(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()).ConvertToString();
+            string __result = Adw.Internal.StatusPage.GetIconName(Handle.DangerousGetHandle()).ConvertToString();
             return __result;
         }
         public static readonly GObject.Property<Gdk.Paintable, Adw.StatusPage> PaintablePropertyDefinition = new GObject.Property<Gdk.Paintable, Adw.StatusPage>("paintable", "Paintable");
@@ -227,7 +227,7 @@ namespace Adw
         {
             // Wrapped through the interface helper because a paintable may be any class that
             // implements the interface; false leaves ownership with the page.
-            Gdk.Paintable __result = (Gdk.Paintable) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gdk.PaintableHelper>(Adw.Internal.StatusPage.GetPaintable(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()), false);
+            Gdk.Paintable __result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gdk.PaintableHelper>(Adw.Internal.StatusPage.GetPaintable(Handle.DangerousGetHandle()), false);
             return __result;
         }
         public static readonly GObject.Property<string, Adw.StatusPage> TitlePropertyDefinition = new GObject.Property<string, Adw.StatusPage>("title", "Title");
@@ -244,31 +244,31 @@ namespace Adw
         }
         public string GetTitle()
         {
-            string __result = Adw.Internal.StatusPage.GetTitle(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()).ConvertToString();
+            string __result = Adw.Internal.StatusPage.GetTitle(Handle.DangerousGetHandle()).ConvertToString();
             return __result;
         }
         public void SetChild(Gtk.Widget? child)
         {
-            Adw.Internal.StatusPage.SetChild(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), ((object) child) == null ? IntPtr.Zero : ((GObject.Object) child).Handle.DangerousGetHandle());
+            Adw.Internal.StatusPage.SetChild(Handle.DangerousGetHandle(), child == null ? IntPtr.Zero : child.Handle.DangerousGetHandle());
         }
         public void SetDescription(string? description)
         {
             // The nullable string handle lets a null description clear the text rather than fail.
             using (var description_native_owned = GLib.Internal.NullableUtf8StringOwnedHandle.Create(description))
             {
-                Adw.Internal.StatusPage.SetDescription(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), description_native_owned);
+                Adw.Internal.StatusPage.SetDescription(Handle.DangerousGetHandle(), description_native_owned);
             }
         }
         public void SetIconName(string? iconName)
         {
             using (var icon_name_native_owned = GLib.Internal.NullableUtf8StringOwnedHandle.Create(iconName))
             {
-                Adw.Internal.StatusPage.SetIconName(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), icon_name_native_owned);
+                Adw.Internal.StatusPage.SetIconName(Handle.DangerousGetHandle(), icon_name_native_owned);
             }
         }
         public void SetPaintable(Gdk.Paintable? paintable)
         {
-            Adw.Internal.StatusPage.SetPaintable(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), ((object) paintable) == null ? IntPtr.Zero : ((GObject.Object) paintable).Handle.DangerousGetHandle());
+            Adw.Internal.StatusPage.SetPaintable(Handle.DangerousGetHandle(), paintable == null ? IntPtr.Zero : ((GObject.Object) paintable).Handle.DangerousGetHandle());
         }
         public void SetTitle(string title)
         {
@@ -276,7 +276,7 @@ namespace Adw
             // null title is not passed on as "none".
             using (var title_native_owned = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(title))
             {
-                Adw.Internal.StatusPage.SetTitle(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), title_native_owned);
+                Adw.Internal.StatusPage.SetTitle(Handle.DangerousGetHandle(), title_native_owned);
             }
         }
     }

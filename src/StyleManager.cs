@@ -10,7 +10,7 @@ namespace Adw
     [GObject.HandleAttribute<Adw.Internal.StyleManagerHandle>()]
     public sealed class StyleManager : GObject.Object, GObject.GTypeProvider, GObject.InstanceFactory
     {
-        public StyleManager(Adw.Internal.StyleManagerHandle handle) : base((GObject.Internal.ObjectHandle) handle)
+        public StyleManager(Adw.Internal.StyleManagerHandle handle) : base(handle)
         {
         }
         public StyleManager(params GObject.ConstructArgument[] constructArguments) : this(Adw.Internal.StyleManagerHandle.Create(constructArguments))
@@ -26,42 +26,42 @@ namespace Adw
         }
         private static Adw.StyleManager CreateIntern(IntPtr handle, bool ownsHandle)
         {
-            return (Adw.StyleManager) new Adw.StyleManager(new Adw.Internal.StyleManagerHandle(handle, ownsHandle));
+            return new Adw.StyleManager(new Adw.Internal.StyleManagerHandle(handle, ownsHandle));
         }
         public static Adw.StyleManager GetDefault()
         {
             // False leaves ownership with the library; the default manager is shared and must not
             // lose a reference when this wrapper is disposed.
-            Adw.StyleManager __result = (Adw.StyleManager) GObject.Internal.InstanceWrapper.WrapHandle<Adw.StyleManager>(Adw.Internal.StyleManager.GetDefault(), false);
+            Adw.StyleManager __result = GObject.Internal.InstanceWrapper.WrapHandle<Adw.StyleManager>(Adw.Internal.StyleManager.GetDefault(), false);
             return __result;
         }
         public static Adw.StyleManager GetForDisplay(Gdk.Display display)
         {
             // Display must not be null; its handle is read directly, without a null check.
-            Adw.StyleManager __result = (Adw.StyleManager) GObject.Internal.InstanceWrapper.WrapHandle<Adw.StyleManager>(Adw.Internal.StyleManager.GetForDisplay(display.Handle.DangerousGetHandle()), false);
+            Adw.StyleManager __result = GObject.Internal.InstanceWrapper.WrapHandle<Adw.StyleManager>(Adw.Internal.StyleManager.GetForDisplay(display.Handle.DangerousGetHandle()), false);
             return __result;
         }
         [Adw.VersionAttribute("1.6")]
         public Adw.AccentColor GetAccentColor()
         {
-            Adw.AccentColor __result = Adw.Internal.StyleManager.GetAccentColor(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            Adw.AccentColor __result = Adw.Internal.StyleManager.GetAccentColor(Handle.DangerousGetHandle());
             return __result;
         }
         [Adw.VersionAttribute("1.6")]
         public Gdk.RGBA GetAccentColorRgba()
         {
             // The native value is copied into a new managed RGBA.
-            Gdk.RGBA __result = new Gdk.RGBA(Adw.Internal.StyleManager.GetAccentColorRgba(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()));
+            Gdk.RGBA __result = new Gdk.RGBA(Adw.Internal.StyleManager.GetAccentColorRgba(Handle.DangerousGetHandle()));
             return __result;
         }
         public Adw.ColorScheme GetColorScheme()
         {
-            Adw.ColorScheme __result = Adw.Internal.StyleManager.GetColorScheme(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            Adw.ColorScheme __result = Adw.Internal.StyleManager.GetColorScheme(Handle.DangerousGetHandle());
             return __result;
         }
         public bool GetDark()
         {
-            bool raw_ret = Adw.Internal.StyleManager.GetDark(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            bool raw_ret = Adw.Internal.StyleManager.GetDark(Handle.DangerousGetHandle());
             bool GetDark_ret = raw_ret;
             return GetDark_ret;
         }
@@ -70,37 +70,37 @@ namespace Adw
         /// </summary>
         public Gdk.Display? GetDisplay()
         {
-            Gdk.Display __result = (Gdk.Display) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gdk.Display>(Adw.Internal.StyleManager.GetDisplay(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()), false);
+            Gdk.Display __result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gdk.Display>(Adw.Internal.StyleManager.GetDisplay(Handle.DangerousGetHandle()), false);
             return __result;
         }
         [Adw.VersionAttribute("1.7")]
         public string GetDocumentFontName()
         {
-            string __result = Adw.Internal.StyleManager.GetDocumentFontName(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()).ConvertToString();
+            string __result = Adw.Internal.StyleManager.GetDocumentFontName(Handle.DangerousGetHandle()).ConvertToString();
             return __result;
         }
         public bool GetHighContrast()
         {
-            bool raw_ret = Adw.Internal.StyleManager.GetHighContrast(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            bool raw_ret = Adw.Internal.StyleManager.GetHighContrast(Handle.DangerousGetHandle());
             bool GetHighContrast_ret = raw_ret;
             return GetHighContrast_ret;
         }
         [Adw.VersionAttribute("1.7")]
         public string GetMonospaceFontName()
         {
-            string __result = Adw.Internal.StyleManager.GetMonospaceFontName(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle()).ConvertToString();
+            string __result = Adw.Internal.StyleManager.GetMonospaceFontName(Handle.DangerousGetHandle()).ConvertToString();
             return __result;
         }
         [Adw.VersionAttribute("1.6")]
         public bool GetSystemSupportsAccentColors()
         {
-            bool raw_ret = Adw.Internal.StyleManager.GetSystemSupportsAccentColors(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            bool raw_ret = Adw.Internal.StyleManager.GetSystemSupportsAccentColors(Handle.DangerousGetHandle());
             bool GetSystemSupportsAccentColors_ret = raw_ret;
             return GetSystemSupportsAccentColors_ret;
         }
         public bool GetSystemSupportsColorSchemes()
         {
-            bool raw_ret = Adw.Internal.StyleManager.GetSystemSupportsColorSchemes(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            bool raw_ret = Adw.Internal.StyleManager.GetSystemSupportsColorSchemes(Handle.DangerousGetHandle());
             bool GetSystemSupportsColorSchemes_ret = raw_ret;
             return GetSystemSupportsColorSchemes_ret;
         }
@@ -111,7 +111,7 @@ namespace Adw
             {
                 // Read-only. Several getters call native code directly, and others read through
                 // the property definition; both return the same state.
-                return Adw.Internal.StyleManager.GetAccentColor(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+                return Adw.Internal.StyleManager.GetAccentColor(Handle.DangerousGetHandle());
             }
         }
         public static readonly GObject.Property<Gdk.RGBA, Adw.StyleManager> AccentColorRgbaPropertyDefinition = new GObject.Property<Gdk.RGBA, Adw.StyleManager>("accent-color-rgba", "AccentColorRgba");
@@ -127,13 +127,13 @@ namespace Adw
         {
             get
             {
-                return Adw.Internal.StyleManager.GetColorScheme(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+                return Adw.Internal.StyleManager.GetColorScheme(Handle.DangerousGetHandle());
             }
             set
             {
                 // Setting a scheme is a request. The effective result is read from Dark, which
                 // also depends on what the system supports.
-                Adw.Internal.StyleManager.SetColorScheme(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), value);
+                Adw.Internal.StyleManager.SetColorScheme(Handle.DangerousGetHandle(), value);
             }
         }
         public static readonly GObject.Property<bool, Adw.StyleManager> DarkPropertyDefinition = new GObject.Property<bool, Adw.StyleManager>("dark", "Dark");
@@ -141,7 +141,7 @@ namespace Adw
         {
             get
             {
-                return Adw.Internal.StyleManager.GetDark(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+                return Adw.Internal.StyleManager.GetDark(Handle.DangerousGetHandle());
             }
         }
         public static readonly GObject.Property<Gdk.Display, Adw.StyleManager> DisplayPropertyDefinition = new GObject.Property<Gdk.Display, Adw.StyleManager>("display", "Display");
@@ -165,7 +165,7 @@ namespace Adw
         {
             get
             {
-                return Adw.Internal.StyleManager.GetHighContrast(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+                return Adw.Internal.StyleManager.GetHighContrast(Handle.DangerousGetHandle());
             }
         }
         public static readonly GObject.Property<string, Adw.StyleManager> MonospaceFontNamePropertyDefinition = new GObject.Property<string, Adw.StyleManager>("monospace-font-name", "MonospaceFontName");
@@ -181,7 +181,7 @@ namespace Adw
         {
             get
             {
-                return Adw.Internal.StyleManager.GetSystemSupportsAccentColors(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+                return Adw.Internal.StyleManager.GetSystemSupportsAccentColors(Handle.DangerousGetHandle());
             }
         }
         public static readonly GObject.Property<bool, Adw.StyleManager> SystemSupportsColorSchemesPropertyDefinition = new GObject.Property<bool, Adw.StyleManager>("system-supports-color-schemes", "SystemSupportsColorSchemes");
@@ -189,12 +189,12 @@ namespace Adw
         {
             get
             {
-                return Adw.Internal.StyleManager.GetSystemSupportsColorSchemes(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+                return Adw.Internal.StyleManager.GetSystemSupportsColorSchemes(Handle.DangerousGetHandle());
             }
         }
         public void SetColorScheme(Adw.ColorScheme colorScheme)
         {
-            Adw.Internal.StyleManager.SetColorScheme(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), colorScheme);
+            Adw.Internal.StyleManager.SetColorScheme(Handle.DangerousGetHandle(), colorScheme);
         }
     }
 #endregion

@@ -39,17 +39,17 @@ namespace Adw
         }
         public double GetCancelProgress()
         {
-            double __result = Adw.Internal.Swipeable.GetCancelProgress(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            double __result = Adw.Internal.Swipeable.GetCancelProgress(Handle.DangerousGetHandle());
             return __result;
         }
         public double GetDistance()
         {
-            double __result = Adw.Internal.Swipeable.GetDistance(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            double __result = Adw.Internal.Swipeable.GetDistance(Handle.DangerousGetHandle());
             return __result;
         }
         public double GetProgress()
         {
-            double __result = Adw.Internal.Swipeable.GetProgress(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle());
+            double __result = Adw.Internal.Swipeable.GetProgress(Handle.DangerousGetHandle());
             return __result;
         }
         public void GetSwipeArea(Adw.NavigationDirection navigationDirection, bool isDrag, out Gdk.Rectangle rect)
@@ -57,7 +57,7 @@ namespace Adw
             // The out rectangle is allocated first so native code has storage to write into
             // through its handle.
             rect = new Gdk.Rectangle();
-            Adw.Internal.Swipeable.GetSwipeArea(((global::System.Runtime.InteropServices.SafeHandle) this.Handle).DangerousGetHandle(), navigationDirection, isDrag, rect.Handle);
+            Adw.Internal.Swipeable.GetSwipeArea(Handle.DangerousGetHandle(), navigationDirection, isDrag, rect.Handle);
         }
 #endregion
     }

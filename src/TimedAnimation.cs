@@ -39,7 +39,7 @@ public sealed class TimedAnimation : global::Adw.Animation, global::GObject.GTyp
     /// </summary>
     public static TimedAnimation NewFromPointer(nint ptr, bool ownsHandle)
     {
-        return (TimedAnimation) global::GObject.Internal.InstanceWrapper.WrapHandle<TimedAnimation>(ptr, ownsHandle);
+        return global::GObject.Internal.InstanceWrapper.WrapHandle<TimedAnimation>(ptr, ownsHandle);
     }
 
     /// <summary>
@@ -54,7 +54,7 @@ public sealed class TimedAnimation : global::Adw.Animation, global::GObject.GTyp
         global::GObject.Internal.Object.Ref(target.Handle.DangerousGetHandle());
         // The cast reaches the GObject handle. widget and target must not be null, because their
         // handles are read unconditionally.
-        var widgetHandle = ((global::GObject.Object)widget).Handle.DangerousGetHandle();
+        var widgetHandle = widget.Handle.DangerousGetHandle();
         var targetHandle = target.Handle.DangerousGetHandle();
         var result = global::Adw.Internal.TimedAnimation.New(widgetHandle, from, to, duration, targetHandle);
         return CreateInstance(result);

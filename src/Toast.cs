@@ -29,7 +29,7 @@ public sealed partial class Toast : global::GObject.Object, global::GObject.GTyp
 
     public static Toast NewFromPointer(nint ptr, bool ownsHandle)
     {
-        return (Toast) global::GObject.Internal.InstanceWrapper.WrapHandle<Toast>(ptr, ownsHandle);
+        return global::GObject.Internal.InstanceWrapper.WrapHandle<Toast>(ptr, ownsHandle);
     }
 
     /// <summary>
@@ -274,7 +274,7 @@ public sealed partial class Toast : global::GObject.Object, global::GObject.GTyp
     {
         // Null is sent as a zero pointer, which unsets the custom title so that Title and
         // UseMarkup are no longer ignored.
-        global::Adw.Internal.Toast.SetCustomTitle(Handle.DangerousGetHandle(), widget is null ? IntPtr.Zero : ((global::GObject.Object) widget).Handle.DangerousGetHandle());
+        global::Adw.Internal.Toast.SetCustomTitle(Handle.DangerousGetHandle(), widget is null ? IntPtr.Zero : widget.Handle.DangerousGetHandle());
     }
 
     /// <summary>

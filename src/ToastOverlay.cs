@@ -44,7 +44,7 @@ public sealed class ToastOverlay : Gtk.Widget, Gtk.Accessible, GObject.NativeObj
 
     #region Constructors and Factory Methods
 
-    public ToastOverlay(Adw.Internal.ToastOverlayHandle handle) : base((Gtk.Internal.WidgetHandle) handle)
+    public ToastOverlay(Adw.Internal.ToastOverlayHandle handle) : base(handle)
     {
     }
 
@@ -109,7 +109,7 @@ public sealed class ToastOverlay : Gtk.Widget, Gtk.Accessible, GObject.NativeObj
     public new Gtk.Accessible? GetAccessibleParent()
     {
         // ownsHandle is true here, so the wrapper releases the reference the getter returns.
-        return (Gtk.Accessible?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle()), true);
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle()), true);
     }
 
     /// <summary>
@@ -133,7 +133,7 @@ public sealed class ToastOverlay : Gtk.Widget, Gtk.Accessible, GObject.NativeObj
     public new Gtk.ATContext GetAtContext()
     {
         // A context is always returned, so the non-nullable wrapper is used.
-        return (Gtk.ATContext) GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(Gtk.Internal.Accessible.GetAtContext(Handle.DangerousGetHandle()), true);
+        return GObject.Internal.InstanceWrapper.WrapHandle<Gtk.ATContext>(Gtk.Internal.Accessible.GetAtContext(Handle.DangerousGetHandle()), true);
     }
 
     /// <summary>
@@ -166,7 +166,7 @@ public sealed class ToastOverlay : Gtk.Widget, Gtk.Accessible, GObject.NativeObj
     [Version("4.10")]
     public new Gtk.Accessible? GetFirstAccessibleChild()
     {
-        return (Gtk.Accessible?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle()), true);
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetFirstAccessibleChild(Handle.DangerousGetHandle()), true);
     }
 
     /// <summary>
@@ -178,7 +178,7 @@ public sealed class ToastOverlay : Gtk.Widget, Gtk.Accessible, GObject.NativeObj
     [Version("4.10")]
     public new Gtk.Accessible? GetNextAccessibleSibling()
     {
-        return (Gtk.Accessible?) GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle()), true);
+        return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(Gtk.Internal.Accessible.GetNextAccessibleSibling(Handle.DangerousGetHandle()), true);
     }
 
     /// <summary>

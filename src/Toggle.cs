@@ -126,7 +126,7 @@ namespace Adw
 		}
 
 		/// <include file="Docs.xml" path="/docs/member[@name='Toggle(Adw.Internal.ToggleHandle)']/*" />
-		public Toggle(Adw.Internal.ToggleHandle handle) : base ((GObject.Internal.ObjectHandle) handle)
+		public Toggle(Adw.Internal.ToggleHandle handle) : base (handle)
 		{
 		}
 

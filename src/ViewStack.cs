@@ -49,7 +49,7 @@ namespace Adw
 			{
 				// Ownership true means the returned parent reference is adopted by the wrapper. A
 				// null native result gives null despite the non-nullable return type.
-				return (global::Gtk.Accessible) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetAccessibleParent(this.Handle.DangerousGetHandle()), true);
+				return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetAccessibleParent(this.Handle.DangerousGetHandle()), true);
 			}
 	
 		public global::Gtk.AccessibleRole GetAccessibleRole()
@@ -62,7 +62,7 @@ namespace Adw
 			{
 				// The context is adopted with ownership true, so the wrapper releases the native
 				// reference when it is disposed.
-				return (global::Gtk.ATContext) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.ATContext>(global::Gtk.Internal.Accessible.GetAtContext(this.Handle.DangerousGetHandle()), true);
+				return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.ATContext>(global::Gtk.Internal.Accessible.GetAtContext(this.Handle.DangerousGetHandle()), true);
 			}
 	
 		[global::GLib.Version("4.10")]
@@ -78,13 +78,13 @@ namespace Adw
 			{
 				// The child wrapper takes ownership of the returned reference; null means this
 				// widget has no accessible children.
-				return (global::Gtk.Accessible) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetFirstAccessibleChild(this.Handle.DangerousGetHandle()), true);
+				return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetFirstAccessibleChild(this.Handle.DangerousGetHandle()), true);
 			}
 	
 		[global::GLib.Version("4.10")]
 		public global::Gtk.Accessible GetNextAccessibleSibling()
 			{
-				return (global::Gtk.Accessible) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetNextAccessibleSibling(this.Handle.DangerousGetHandle()), true);
+				return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.AccessibleHelper>(global::Gtk.Internal.Accessible.GetNextAccessibleSibling(this.Handle.DangerousGetHandle()), true);
 			}
 	
 		[global::GLib.Version("4.10")]
@@ -152,10 +152,10 @@ namespace Adw
 			{
 				// A null child throws NullReferenceException at the handle lookup before any
 				// native call.
-				var result = global::Adw.Internal.ViewStack.Add(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle());
+				var result = global::Adw.Internal.ViewStack.Add(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 				// The page belongs to the stack, so the wrapper takes it with ownership false and
 				// must not outlive the stack's reference.
-				return (global::Adw.ViewStackPage) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
+				return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
 			}
 	
 		public global::Adw.ViewStackPage AddNamed(global::Gtk.Widget child, string? name)
@@ -163,8 +163,8 @@ namespace Adw
 				// A null name becomes a null native string and leaves the page unnamed; a name is
 				// what GetChildByName and SetVisibleChildName look up.
 				using var name_Utf8Owned = global::GLib.Internal.NullableUtf8StringOwnedHandle.Create(name);
-				var result = global::Adw.Internal.ViewStack.AddNamed(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle(), name_Utf8Owned);
-				return (global::Adw.ViewStackPage) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
+				var result = global::Adw.Internal.ViewStack.AddNamed(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle(), name_Utf8Owned);
+				return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
 			}
 	
 		public global::Adw.ViewStackPage AddTitled(global::Gtk.Widget child, string? name, string title)
@@ -172,8 +172,8 @@ namespace Adw
 				using var name_Utf8Owned = global::GLib.Internal.NullableUtf8StringOwnedHandle.Create(name);
 				// The title cannot be null; only the name is optional.
 				using var title_Utf8Owned = global::GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(title);
-				var result = global::Adw.Internal.ViewStack.AddTitled(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle(), name_Utf8Owned, title_Utf8Owned);
-				return (global::Adw.ViewStackPage) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
+				var result = global::Adw.Internal.ViewStack.AddTitled(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle(), name_Utf8Owned, title_Utf8Owned);
+				return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
 			}
 	
 		[global::GLib.Version("1.2")]
@@ -183,8 +183,8 @@ namespace Adw
 				using var title_Utf8Owned = global::GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(title);
 				// The icon name cannot be null either, unlike the name.
 				using var iconName_Utf8Owned = global::GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(iconName);
-				var result = global::Adw.Internal.ViewStack.AddTitledWithIcon(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle(), name_Utf8Owned, title_Utf8Owned, iconName_Utf8Owned);
-				return (global::Adw.ViewStackPage) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
+				var result = global::Adw.Internal.ViewStack.AddTitledWithIcon(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle(), name_Utf8Owned, title_Utf8Owned, iconName_Utf8Owned);
+				return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
 			}
 	
 		public global::Gtk.Widget? GetChildByName(string name)
@@ -192,7 +192,7 @@ namespace Adw
 				using var name_Utf8Owned = global::GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(name);
 				var result = global::Adw.Internal.ViewStack.GetChildByName(this.Handle.DangerousGetHandle(), name_Utf8Owned);
 				// Null when no page has that name; the widget is borrowed, so ownership is false.
-				return (global::Gtk.Widget?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(result, false);
+				return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(result, false);
 			}
 	
 		[global::GLib.Version("1.7")]
@@ -208,9 +208,9 @@ namespace Adw
 	
 		public global::Adw.ViewStackPage GetPage(global::Gtk.Widget child)
 			{
-				var result = global::Adw.Internal.ViewStack.GetPage(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle());
+				var result = global::Adw.Internal.ViewStack.GetPage(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 				// The page is borrowed from the stack; ownership stays with the native side.
-				return (global::Adw.ViewStackPage) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
+				return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.ViewStackPage>(result, false);
 			}
 	
 		public global::Gtk.SelectionModel GetPages()
@@ -218,7 +218,7 @@ namespace Adw
 				var result = global::Adw.Internal.ViewStack.GetPages(this.Handle.DangerousGetHandle());
 				// Unlike the page getters, the pages model is adopted with ownership true, so each
 				// call returns a new reference the caller's wrapper releases.
-				return (global::Gtk.SelectionModel) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.SelectionModelHelper>(result, true);
+				return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.SelectionModelHelper>(result, true);
 			}
 	
 		[global::GLib.Version("1.7")]
@@ -242,7 +242,7 @@ namespace Adw
 			{
 				var result = global::Adw.Internal.ViewStack.GetVisibleChild(this.Handle.DangerousGetHandle());
 				// Null when the stack has no pages.
-				return (global::Gtk.Widget?) global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(result, false);
+				return global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(result, false);
 			}
 	
 		public string? GetVisibleChildName()
@@ -255,7 +255,7 @@ namespace Adw
 			{
 				// A child that is not in this stack is passed straight through; no managed check
 				// is made first.
-				global::Adw.Internal.ViewStack.Remove(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle());
+				global::Adw.Internal.ViewStack.Remove(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 			}
 	
 		[global::GLib.Version("1.7")]
@@ -285,7 +285,7 @@ namespace Adw
 		public void SetVisibleChild(global::Gtk.Widget child)
 			{
 				// The child must already be a page of this stack; the wrapper does not check.
-				global::Adw.Internal.ViewStack.SetVisibleChild(this.Handle.DangerousGetHandle(), ((global::GObject.Object) child).Handle.DangerousGetHandle());
+				global::Adw.Internal.ViewStack.SetVisibleChild(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 			}
 	
 		public void SetVisibleChildName(string name)

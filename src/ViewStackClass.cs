@@ -31,7 +31,7 @@ namespace Adw
 			if (object.ReferenceEquals (this, other))
 				return true;
 			// Two wrappers are equal when their handles compare equal, even as separate objects.
-			return Handle.Equals ((Adw.Internal.ViewStackClassHandle)other.Handle);
+			return Handle.Equals (other.Handle);
 		}
 	
 		public override bool Equals (object? obj)

@@ -421,7 +421,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
         // The child is not null-checked. A null child makes the .Handle access throw
         // NullReferenceException before the native call, and a widget that is not a GObject.Object
         // fails the cast.
-        Adw.Internal.WrapBox.Append(Handle.DangerousGetHandle(), ((GObject.Object)child).Handle.DangerousGetHandle());
+        Adw.Internal.WrapBox.Append(Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
     }
 
     /// <summary>
@@ -585,7 +585,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
     {
         // A null sibling is passed as a zero pointer, and a non-null sibling must already be a
         // child of this box. As with Append, the child itself is not null-checked.
-        Adw.Internal.WrapBox.InsertChildAfter(Handle.DangerousGetHandle(), ((GObject.Object)child).Handle.DangerousGetHandle(), sibling == null ? IntPtr.Zero : ((GObject.Object)sibling).Handle.DangerousGetHandle());
+        Adw.Internal.WrapBox.InsertChildAfter(Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle(), sibling == null ? IntPtr.Zero : sibling.Handle.DangerousGetHandle());
     }
 
     /// <summary>
@@ -595,7 +595,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
     public void Prepend(Gtk.Widget child)
     {
         // Same cast and null behaviour for child as Append; only the insert position differs.
-        Adw.Internal.WrapBox.Prepend(Handle.DangerousGetHandle(), ((GObject.Object)child).Handle.DangerousGetHandle());
+        Adw.Internal.WrapBox.Prepend(Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
     }
 
     /// <summary>
@@ -605,7 +605,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
     public void Remove(Gtk.Widget child)
     {
         // The child is forwarded as a pointer, with the same cast and null behaviour as Append.
-        Adw.Internal.WrapBox.Remove(Handle.DangerousGetHandle(), ((GObject.Object)child).Handle.DangerousGetHandle());
+        Adw.Internal.WrapBox.Remove(Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
     }
 
     /// <summary>
@@ -631,7 +631,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
     {
         // A null sibling is passed as a zero pointer, which moves the child to the beginning. Both
         // widgets must already be children of this box.
-        Adw.Internal.WrapBox.ReorderChildAfter(Handle.DangerousGetHandle(), ((GObject.Object)child).Handle.DangerousGetHandle(), sibling == null ? IntPtr.Zero : ((GObject.Object)sibling).Handle.DangerousGetHandle());
+        Adw.Internal.WrapBox.ReorderChildAfter(Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle(), sibling == null ? IntPtr.Zero : sibling.Handle.DangerousGetHandle());
     }
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace Adw
 		/// The handle is cast to the base handle type so the LayoutManager base stores it. Every
 		/// accessor below reads it back through Handle.DangerousGetHandle().
 		/// </summary>
-		protected internal WrapLayout(Adw.Internal.WrapLayoutHandle handle) : base((global::Gtk.Internal.LayoutManagerHandle) handle)
+		protected internal WrapLayout(Adw.Internal.WrapLayoutHandle handle) : base(handle)
 		{
 		}
 
@@ -98,7 +98,7 @@ namespace Adw
 		/// carries a reference handed over to the wrapper. Passing the wrong value unbalances the
 		/// native reference count.
 		/// </summary>
-		public static global::Adw.WrapLayout NewFromPointer(global::System.IntPtr ptr, bool ownsHandle) => (global::Adw.WrapLayout) GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.WrapLayout>(ptr, ownsHandle);
+		public static global::Adw.WrapLayout NewFromPointer(global::System.IntPtr ptr, bool ownsHandle) => GObject.Internal.InstanceWrapper.WrapHandle<global::Adw.WrapLayout>(ptr, ownsHandle);
 		/// <summary>
 		/// Create a new `AdwWrapLayout`.
 		/// </summary>

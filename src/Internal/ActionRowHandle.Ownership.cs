@@ -8,7 +8,7 @@ namespace Adw.Internal;
 /// </summary>
 public partial class ActionRowHandle : PreferencesRowHandle
 {
-  public ActionRowHandle(nint handle, bool ownsHandle) : base((IntPtr)(handle), ownsHandle)
+  public ActionRowHandle(nint handle, bool ownsHandle) : base(handle, ownsHandle)
   {
   }
 }

@@ -7,7 +7,7 @@ namespace Adw.Internal;
 /// </summary>
 public class AlertDialogHandle : DialogHandle
 {
-  public AlertDialogHandle(nint handle, bool ownsHandle) : base((IntPtr)(handle), ownsHandle)
+  public AlertDialogHandle(nint handle, bool ownsHandle) : base(handle, ownsHandle)
   {
   }
 }

@@ -164,7 +164,7 @@ namespace Adw.Internal {
         // DangerousGetHandle takes no reference, so each data[i] must stay alive until its bytes
         // are copied.
         var src = (TabOverviewClassData *)data[i].Handle.DangerousGetHandle();
-        Buffer.MemoryCopy ((void*)src, (void*)ptr, size, size);
+        Buffer.MemoryCopy (src, ptr, size, size);
         ptr++;
       }
 

@@ -171,7 +171,7 @@ namespace Adw.Internal {
 
       for (int i = 0; i < data.Length; i++){
         var src = (TabPageClassData *)data[i].Handle.DangerousGetHandle();
-        Buffer.MemoryCopy ((void*)src, (void*)ptr, size, size);
+        Buffer.MemoryCopy (src, ptr, size, size);
         // Pointer arithmetic steps one whole struct, keeping the copies back to back in dest.
         ptr++;
       }

@@ -172,7 +172,7 @@ namespace Adw.Internal {
       for (int i = 0; i < data.Length; i++){
         // No reference is taken, so data[i] must remain alive while its bytes are copied.
         var src = (TabViewClassData *)data[i].Handle.DangerousGetHandle();
-        Buffer.MemoryCopy ((void*)src, (void*)ptr, size, size);
+        Buffer.MemoryCopy (src, ptr, size, size);
         ptr++;
       }
 
