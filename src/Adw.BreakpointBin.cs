@@ -129,9 +129,8 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 		// The out parameters are filled by the native call even when it returns false, so callers
 		// should check the result before using them.
 		var retnNative = global::Gtk.Internal.Accessible.GetBounds((this.Handle.DangerousGetHandle()), out x, out y, out width, out height);
-		var retn = retnNative;
 
-		return retn;
+		return retnNative;
 	}
 
 	/// <summary>
@@ -181,9 +180,8 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	public bool GetPlatformState(global::Gtk.AccessiblePlatformState state) 
 	{
 		var retnNative = global::Gtk.Internal.Accessible.GetPlatformState((this.Handle.DangerousGetHandle()), state);
-		var retn = retnNative;
 
-		return retn;
+		return retnNative;
 	}
 
 	/// <param name="property">

@@ -151,9 +151,8 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	{
 		// The out values should not be trusted when the call returns false.
 		var retnNative = global::Gtk.Internal.Accessible.GetBounds((this.Handle.DangerousGetHandle()), out x, out y, out width, out height);
-		var retn = retnNative;
 
-		return retn;
+		return retnNative;
 	}
 
 	/// <summary>
@@ -203,9 +202,8 @@ public sealed class ButtonContent : global::Gtk.Widget, global::Gtk.Accessible, 
 	public bool GetPlatformState(global::Gtk.AccessiblePlatformState state) 
 	{
 		var retnNative = global::Gtk.Internal.Accessible.GetPlatformState((this.Handle.DangerousGetHandle()), state);
-		var retn = retnNative;
 
-		return retn;
+		return retnNative;
 	}
 
 	/// <param name="property">

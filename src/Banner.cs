@@ -233,8 +233,7 @@ namespace Adw
         public Gtk.AccessibleRole GetAccessibleRole()
         {
             var rawResult = Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Retrieves the implementation for the given accessible object.
@@ -276,8 +275,7 @@ namespace Adw
             // All four out values are written by the native call. Read them only when it returns
             // true, since a widget that is not shown has no bounds.
             var rawResult = Gtk.Internal.Accessible.GetBounds(Handle.DangerousGetHandle(), out x, out y, out width, out height);
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Retrieve the first accessible child of an accessible implementation.
@@ -327,8 +325,7 @@ namespace Adw
         public bool GetPlatformState(Gtk.AccessiblePlatformState state)
         {
             var rawResult = Gtk.Internal.Accessible.GetPlatformState(Handle.DangerousGetHandle(), state);
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Resets the accessible <c>property</c> to its default value.
@@ -589,8 +586,7 @@ namespace Adw
         public BannerButtonStyle GetButtonStyle()
         {
             var rawResult = Adw.Internal.Banner.GetButtonStyle(Handle.DangerousGetHandle());
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Gets whether <c>self</c> is revealed.
@@ -602,8 +598,7 @@ namespace Adw
         public bool GetRevealed()
         {
             var rawResult = Adw.Internal.Banner.GetRevealed(Handle.DangerousGetHandle());
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Gets the currently displayed title.
@@ -628,8 +623,7 @@ namespace Adw
         public bool GetUseMarkup()
         {
             var rawResult = Adw.Internal.Banner.GetUseMarkup(Handle.DangerousGetHandle());
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Sets the label shown in the button.

@@ -197,8 +197,7 @@ namespace Adw
         public Gtk.AccessibleRole GetAccessibleRole()
         {
             var rawResult = Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Retrieves the implementation for the given accessible object.
@@ -240,8 +239,7 @@ namespace Adw
             // The out values are valid only when this returns true. A widget that is not shown has
             // no bounds.
             var rawResult = Gtk.Internal.Accessible.GetBounds(Handle.DangerousGetHandle(), out x, out y, out width, out height);
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Retrieve the first accessible child of an accessible implementation.
@@ -291,8 +289,7 @@ namespace Adw
         public bool GetPlatformState(Gtk.AccessiblePlatformState state)
         {
             var rawResult = Gtk.Internal.Accessible.GetPlatformState(Handle.DangerousGetHandle(), state);
-            var result = rawResult;
-            return result;
+            return rawResult;
         }
         /// <summary>
         /// <para>Resets the accessible <c>property</c> to its default value.

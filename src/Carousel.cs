@@ -138,8 +138,7 @@ namespace Adw {
 			// Forwards to the swipeable binding with this carousel's pointer; the value is
 			// returned unchanged.
 			var _outRet = Adw.Internal.Swipeable.GetCancelProgress(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -148,8 +147,7 @@ namespace Adw {
 		public new double GetDistance()
 		{
 			var _outRet = Adw.Internal.Swipeable.GetDistance(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -158,8 +156,7 @@ namespace Adw {
 		public new double GetProgress()
 		{
 			var _outRet = Adw.Internal.Swipeable.GetProgress(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -218,8 +215,7 @@ namespace Adw {
 		public new global::Gtk.AccessibleRole GetAccessibleRole()
 		{
 			var _outRet = Gtk.Internal.Accessible.GetAccessibleRole(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -245,8 +241,7 @@ namespace Adw {
 			// The four outputs go straight to the native call; the return value says whether
 			// bounds were available, so callers should read the outputs only when it is true.
 			var _outRet = Gtk.Internal.Accessible.GetBounds(this.Handle.DangerousGetHandle(), out x, out y, out width, out height);
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -289,8 +284,7 @@ namespace Adw {
 		public new bool GetPlatformState(global::Gtk.AccessiblePlatformState state)
 		{
 			var _outRet = Gtk.Internal.Accessible.GetPlatformState(this.Handle.DangerousGetHandle(), state);
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -380,8 +374,7 @@ namespace Adw {
 		public new global::Gtk.Orientation GetOrientation()
 		{
 			var _outRet = Gtk.Internal.Orientable.GetOrientation(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -444,8 +437,7 @@ namespace Adw {
 			// The setter methods and the matching properties below call the same bindings, so the
 			// two ways of access always agree.
 			var _outRet = Adw.Internal.Carousel.GetAllowLongSwipes(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -456,8 +448,7 @@ namespace Adw {
 		public bool GetAllowMouseDrag()
 		{
 			var _outRet = Adw.Internal.Carousel.GetAllowMouseDrag(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -468,8 +459,7 @@ namespace Adw {
 		public bool GetAllowScrollWheel()
 		{
 			var _outRet = Adw.Internal.Carousel.GetAllowScrollWheel(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -480,8 +470,7 @@ namespace Adw {
 		public bool GetInteractive()
 		{
 			var _outRet = Adw.Internal.Carousel.GetInteractive(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -491,8 +480,7 @@ namespace Adw {
 		{
 			// The count bounds the indexes used with GetNthPage.
 			var _outRet = Adw.Internal.Carousel.GetNPages(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -518,8 +506,7 @@ namespace Adw {
 			// Measured in pages, so a value between two whole numbers, such as 1.5, lies halfway
 			// between two neighbouring pages.
 			var _outRet = Adw.Internal.Carousel.GetPosition(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -528,8 +515,7 @@ namespace Adw {
 		public uint GetRevealDuration()
 		{
 			var _outRet = Adw.Internal.Carousel.GetRevealDuration(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>
@@ -550,8 +536,7 @@ namespace Adw {
 		public uint GetSpacing()
 		{
 			var _outRet = Adw.Internal.Carousel.GetSpacing(this.Handle.DangerousGetHandle());
-			var _ret = _outRet;
-			return _ret;
+			return _outRet;
 		}
 
 		/// <summary>

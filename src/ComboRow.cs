@@ -499,8 +499,7 @@ namespace Adw
 		{
 			// The native boolean is converted to a managed bool by plain assignment.
 			var raw_ret = Adw.Internal.ComboRow.GetEnableSearch(Handle.DangerousGetHandle());
-			bool ret = raw_ret;
-			return ret;
+			return raw_ret;
 		}
 
 		/// <summary>The expression used to obtain strings from items.</summary>
@@ -561,8 +560,7 @@ namespace Adw
 		{
 			// The raw native value is cast to StringFilterMatchMode.
 			var raw_ret = Adw.Internal.ComboRow.GetSearchMatchMode(Handle.DangerousGetHandle());
-			global::Gtk.StringFilterMatchMode ret = raw_ret;
-			return ret;
+			return raw_ret;
 		}
 
 		/// <summary>An index of the selected item, or GTK_INVALID_LIST_POSITION if none is selected.</summary>
@@ -572,8 +570,7 @@ namespace Adw
 			// returns GTK_INVALID_LIST_POSITION, which the caller must check before using the
 			// value as an index.
 			var raw_ret = Adw.Internal.ComboRow.GetSelected(Handle.DangerousGetHandle());
-			uint ret = raw_ret;
-			return ret;
+			return raw_ret;
 		}
 
 		/// <summary>The selected item.</summary>
@@ -591,8 +588,7 @@ namespace Adw
 		{
 			var raw_ret = Adw.Internal.ComboRow.GetUseSubtitle(Handle.DangerousGetHandle());
 			// The native boolean is converted to a managed bool by plain assignment.
-			bool ret = raw_ret;
-			return ret;
+			return raw_ret;
 		}
 
 		/// <summary>Sets whether to enable the search entry.</summary>

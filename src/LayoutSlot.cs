@@ -103,8 +103,7 @@ public sealed class LayoutSlot : Gtk.Widget, Gtk.Accessible, Gtk.Buildable, Gtk.
     public new Gtk.AccessibleRole GetAccessibleRole()
     {
         var raw_ret = Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
-        var ret = raw_ret;
-        return ret;
+        return raw_ret;
     }
 
     /// <summary>
@@ -147,8 +146,7 @@ public sealed class LayoutSlot : Gtk.Widget, Gtk.Accessible, Gtk.Buildable, Gtk.
         // The out values come straight from the native call; they are meaningful only when the
         // call returns true.
         var raw_ret = Gtk.Internal.Accessible.GetBounds(Handle.DangerousGetHandle(), out x, out y, out width, out height);
-        var ret = raw_ret;
-        return ret;
+        return raw_ret;
     }
 
     /// <summary>
@@ -194,8 +192,7 @@ public sealed class LayoutSlot : Gtk.Widget, Gtk.Accessible, Gtk.Buildable, Gtk.
     public new bool GetPlatformState(Gtk.AccessiblePlatformState state)
     {
         var raw_ret = Gtk.Internal.Accessible.GetPlatformState(Handle.DangerousGetHandle(), state);
-        var ret = raw_ret;
-        return ret;
+        return raw_ret;
     }
 
     /// <summary>
@@ -288,8 +285,7 @@ public sealed class LayoutSlot : Gtk.Widget, Gtk.Accessible, Gtk.Buildable, Gtk.
             // The getter calls the native function directly, but the setter goes through the
             // property system, so setting the role raises a property notification.
             var rawRet = Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
-            var ret = rawRet;
-            return ret;
+            return rawRet;
         }
         set  {
             Gtk.Accessible.AccessibleRolePropertyDefinition.Set(this, value);

@@ -351,8 +351,7 @@ namespace Adw
             // A fresh rectangle is created first so the native call has memory to write into; its
             // handle is passed as the output location and the result is read back through rect.
             rect = new Gdk.Rectangle();
-            var pointerrect = rect.Handle;
-            Adw.Internal.Swipeable.GetSwipeArea(this.Handle.DangerousGetHandle(), navigationDirection, isDrag, pointerrect);
+            Adw.Internal.Swipeable.GetSwipeArea(this.Handle.DangerousGetHandle(), navigationDirection, isDrag, rect.Handle);
         }
 
         /// <summary><para>

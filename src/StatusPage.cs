@@ -87,8 +87,7 @@ namespace Adw
             // The four out values come straight from native code; the returned bool says whether
             // they hold valid bounds.
             bool raw_ret = Gtk.Internal.Accessible.GetBounds(Handle.DangerousGetHandle(), out x, out y, out width, out height);
-            bool GetBounds_ret = raw_ret;
-            return GetBounds_ret;
+            return raw_ret;
         }
         [Adw.VersionAttribute("4.10")]
         public new Gtk.Accessible GetFirstAccessibleChild()
@@ -108,8 +107,7 @@ namespace Adw
         public bool GetPlatformState(Gtk.AccessiblePlatformState state)
         {
             bool raw_ret = Gtk.Internal.Accessible.GetPlatformState(Handle.DangerousGetHandle(), state);
-            bool GetPlatformState_ret = raw_ret;
-            return GetPlatformState_ret;
+            return raw_ret;
         }
         public new void ResetProperty(Gtk.AccessibleProperty property)
         {

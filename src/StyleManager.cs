@@ -62,8 +62,7 @@ namespace Adw
         public bool GetDark()
         {
             bool raw_ret = Adw.Internal.StyleManager.GetDark(Handle.DangerousGetHandle());
-            bool GetDark_ret = raw_ret;
-            return GetDark_ret;
+            return raw_ret;
         }
         /// <summary>
         /// Null when the manager is not tied to a display, as with the default one.
@@ -82,8 +81,7 @@ namespace Adw
         public bool GetHighContrast()
         {
             bool raw_ret = Adw.Internal.StyleManager.GetHighContrast(Handle.DangerousGetHandle());
-            bool GetHighContrast_ret = raw_ret;
-            return GetHighContrast_ret;
+            return raw_ret;
         }
         [Adw.VersionAttribute("1.7")]
         public string GetMonospaceFontName()
@@ -95,14 +93,12 @@ namespace Adw
         public bool GetSystemSupportsAccentColors()
         {
             bool raw_ret = Adw.Internal.StyleManager.GetSystemSupportsAccentColors(Handle.DangerousGetHandle());
-            bool GetSystemSupportsAccentColors_ret = raw_ret;
-            return GetSystemSupportsAccentColors_ret;
+            return raw_ret;
         }
         public bool GetSystemSupportsColorSchemes()
         {
             bool raw_ret = Adw.Internal.StyleManager.GetSystemSupportsColorSchemes(Handle.DangerousGetHandle());
-            bool GetSystemSupportsColorSchemes_ret = raw_ret;
-            return GetSystemSupportsColorSchemes_ret;
+            return raw_ret;
         }
         public static readonly GObject.Property<Adw.AccentColor, Adw.StyleManager> AccentColorPropertyDefinition = new GObject.Property<Adw.AccentColor, Adw.StyleManager>("accent-color", "AccentColor");
         public Adw.AccentColor AccentColor

@@ -174,8 +174,8 @@ namespace Adw
 		{
 			// The returned string is copied into a managed string and the native buffer is not
 			// freed here, since the toggle keeps owning it.
-			var nCretVal = Adw.Internal.Toggle.GetIconName(Handle.DangerousGetHandle());
-			var rawRet = nCretVal.ConvertToString();
+			var resultHandle = Adw.Internal.Toggle.GetIconName(Handle.DangerousGetHandle());
+			var rawRet = resultHandle.ConvertToString();
 			return rawRet;
 		}
 
@@ -192,8 +192,8 @@ namespace Adw
 		[Version("1.7")]
 		public string GetLabel()
 		{
-			var nCretVal = Adw.Internal.Toggle.GetLabel(Handle.DangerousGetHandle());
-			var rawRet = nCretVal.ConvertToString();
+			var resultHandle = Adw.Internal.Toggle.GetLabel(Handle.DangerousGetHandle());
+			var rawRet = resultHandle.ConvertToString();
 			return rawRet;
 		}
 
@@ -201,8 +201,8 @@ namespace Adw
 		[Version("1.7")]
 		public string GetName()
 		{
-			var nCretVal = Adw.Internal.Toggle.GetName(Handle.DangerousGetHandle());
-			var rawRet = nCretVal.ConvertToString();
+			var resultHandle = Adw.Internal.Toggle.GetName(Handle.DangerousGetHandle());
+			var rawRet = resultHandle.ConvertToString();
 			return rawRet;
 		}
 
@@ -210,8 +210,8 @@ namespace Adw
 		[Version("1.7")]
 		public string GetTooltip()
 		{
-			var nCretVal = Adw.Internal.Toggle.GetTooltip(Handle.DangerousGetHandle());
-			var rawRet = nCretVal.ConvertToString();
+			var resultHandle = Adw.Internal.Toggle.GetTooltip(Handle.DangerousGetHandle());
+			var rawRet = resultHandle.ConvertToString();
 			return rawRet;
 		}
 

@@ -193,19 +193,18 @@ namespace Adw.Internal {
 				return null;
 			}
 			var dataSize = Marshal.SizeOf<LeafletPageClassData>();
-			var val = new Adw.LeafletPageClass[length];
+			var result = new Adw.LeafletPageClass[length];
 			var current = handle;
 			for (int i = 0; i < length; i++) {
 				// Elements sit dataSize bytes apart: with dataSize 24, element 2 starts at handle
 				// + 48. Each one is duplicated into its own allocation, so the returned array does
 				// not depend on this memory.
 				var currentHandle = new LeafletPageClassUnownedHandle(current);
-				var val0 = currentHandle;
-				LeafletPageClassOwnedHandle val1 = val0.Copy();
-				val[i] = new Adw.LeafletPageClass(val1);
+				LeafletPageClassOwnedHandle copy = currentHandle.Copy();
+				result[i] = new Adw.LeafletPageClass(copy);
 				current += dataSize;
 			}
-			return val;
+			return result;
 		}
 		
 		protected override bool ReleaseHandle()

@@ -334,18 +334,17 @@ namespace Adw.Internal {
 				return null;
 			}
 			var dataSize = Marshal.SizeOf<MessageDialogClassData>();
-			var val = new Adw.MessageDialogClass[length];
+			var result = new Adw.MessageDialogClass[length];
 			var current = handle;
 			for (int i = 0; i < length; i++) {
 				// Element i starts at handle + i × dataSize. Each is duplicated into its own owned
 				// allocation, so the result is independent of this memory.
 				var currentHandle = new MessageDialogClassUnownedHandle(current);
-				var val0 = currentHandle;
-				MessageDialogClassOwnedHandle val1 = val0.Copy();
-				val[i] = new Adw.MessageDialogClass(val1);
+				MessageDialogClassOwnedHandle copy = currentHandle.Copy();
+				result[i] = new Adw.MessageDialogClass(copy);
 				current += dataSize;
 			}
-			return val;
+			return result;
 		}
 		
 		protected override bool ReleaseHandle()

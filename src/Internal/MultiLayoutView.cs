@@ -243,19 +243,18 @@ namespace Adw.Internal {
 				return null;
 			}
 			var dataSize = Marshal.SizeOf<MultiLayoutViewClassData>();
-			var val = new Adw.MultiLayoutViewClass[length];
+			var result = new Adw.MultiLayoutViewClass[length];
 			var current = handle;
 			for (int i = 0; i < length; i++) {
 				// The stride is dataSize: with dataSize 16, element 3 begins at handle + 48. Each
 				// element is copied into its own allocation, so the array does not rely on this
 				// memory.
 				var currentHandle = new MultiLayoutViewClassUnownedHandle(current);
-				var val0 = currentHandle;
-				MultiLayoutViewClassOwnedHandle val1 = val0.Copy();
-				val[i] = new Adw.MultiLayoutViewClass(val1);
+				MultiLayoutViewClassOwnedHandle copy = currentHandle.Copy();
+				result[i] = new Adw.MultiLayoutViewClass(copy);
 				current += dataSize;
 			}
-			return val;
+			return result;
 		}
 		
 		protected override bool ReleaseHandle()
