@@ -101,7 +101,7 @@ public class BreakpointBin : global::Gtk.Widget, global::Gtk.Accessible, global:
 	{
 		// WrapHandle, not WrapNullableHandle, is used because the native call creates the context
 		// when needed instead of returning nothing.
-		return (global::Gtk.ATContext?) global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.ATContext>(global::Gtk.Internal.Accessible.GetAtContext((this.Handle.DangerousGetHandle())), true);
+		return global::GObject.Internal.InstanceWrapper.WrapHandle<global::Gtk.ATContext>(global::Gtk.Internal.Accessible.GetAtContext((this.Handle.DangerousGetHandle())), true);
 	}
 
 	/// <param name="x">

@@ -17,7 +17,7 @@ namespace Adw {
 			GObject.InstanceFactory {
 
 		/// <summary>
-		/// The handle is cast to its base handle type so that Gtk.Application can own the same
+		/// The handle is passed on as its base handle type so that Gtk.Application can own the same
 		/// native object.
 		/// </summary>
 		public Application(Adw.Internal.ApplicationHandle handle) : base(handle) {}
@@ -71,8 +71,7 @@ namespace Adw {
 			// The native string is freed when the method returns, so the native side must not keep
 			// the pointer after this call.
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			Gio.Internal.ActionGroup.ActionAdded(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
+			Gio.Internal.ActionGroup.ActionAdded(Handle.DangerousGetHandle(), actionNameOwnedHandle);
 		}
 
 		public static readonly GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionEnabledChangedSignalArgs> ActionEnabledChangedSignal = new GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionEnabledChangedSignalArgs>(
@@ -87,8 +86,7 @@ namespace Adw {
 		public void ActionEnabledChanged(string actionName, bool enabled)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			Gio.Internal.ActionGroup.ActionEnabledChanged(Handle.DangerousGetHandle(), actionNameOwnedConvHandle, enabled);
+			Gio.Internal.ActionGroup.ActionEnabledChanged(Handle.DangerousGetHandle(), actionNameOwnedHandle, enabled);
 		}
 
 		public static readonly GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionRemovedSignalArgs> ActionRemovedSignal = new GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionRemovedSignalArgs>(
@@ -103,8 +101,7 @@ namespace Adw {
 		public void ActionRemoved(string actionName)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			Gio.Internal.ActionGroup.ActionRemoved(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
+			Gio.Internal.ActionGroup.ActionRemoved(Handle.DangerousGetHandle(), actionNameOwnedHandle);
 		}
 
 		public static readonly GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionStateChangedSignalArgs> ActionStateChangedSignal = new GObject.Signal<Gio.ActionGroup, Gio.ActionGroup.ActionStateChangedSignalArgs>(
@@ -119,9 +116,8 @@ namespace Adw {
 		public void ActionStateChanged(string actionName, GLib.Variant state)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
 			// state must not be null, because its Handle is read without a null check.
-			Gio.Internal.ActionGroup.ActionStateChanged(Handle.DangerousGetHandle(), actionNameOwnedConvHandle, state.Handle);
+			Gio.Internal.ActionGroup.ActionStateChanged(Handle.DangerousGetHandle(), actionNameOwnedHandle, state.Handle);
 		}
 
 		/// <summary>
@@ -131,13 +127,12 @@ namespace Adw {
 		public void ActivateAction(string actionName, GLib.Variant parameter)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
 			// A null parameter is allowed for actions that take none; it is passed to native code
 			// as a null variant handle instead of dereferencing it.
 			GLib.Internal.VariantHandle parameterHandle = parameter?.Handle;
 			if (parameterHandle is null)
 				parameterHandle = GLib.Internal.VariantUnownedHandle.NullHandle;
-			Gio.Internal.ActionGroup.ActivateAction(Handle.DangerousGetHandle(), actionNameOwnedConvHandle, parameterHandle);
+			Gio.Internal.ActionGroup.ActivateAction(Handle.DangerousGetHandle(), actionNameOwnedHandle, parameterHandle);
 		}
 
 		/// <summary>
@@ -147,9 +142,8 @@ namespace Adw {
 		public void ChangeActionState(string actionName, GLib.Variant value)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
 			// Unlike ActivateAction, value must not be null, because its Handle is read directly.
-			Gio.Internal.ActionGroup.ChangeActionState(Handle.DangerousGetHandle(), actionNameOwnedConvHandle, value.Handle);
+			Gio.Internal.ActionGroup.ChangeActionState(Handle.DangerousGetHandle(), actionNameOwnedHandle, value.Handle);
 		}
 
 		/// <summary>
@@ -160,8 +154,7 @@ namespace Adw {
 		public bool GetActionEnabled(string actionName)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionEnabled(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionEnabled(Handle.DangerousGetHandle(), actionNameOwnedHandle);
 			return result;
 		}
 
@@ -173,8 +166,7 @@ namespace Adw {
 		public GLib.VariantType GetActionParameterType(string actionName)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionParameterType(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionParameterType(Handle.DangerousGetHandle(), actionNameOwnedHandle);
 			// The returned type belongs to the action group, so it is copied before wrapping; an
 			// invalid handle means the action has no parameter and maps to null.
 			return result.IsInvalid ? null : new GLib.VariantType(result.OwnedCopy());
@@ -188,8 +180,7 @@ namespace Adw {
 		public GLib.Variant GetActionState(string actionName)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionState(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionState(Handle.DangerousGetHandle(), actionNameOwnedHandle);
 			// An invalid handle means the action has no state, so null is returned instead of a
 			// wrapper.
 			return result.IsInvalid ? null : new GLib.Variant(result);
@@ -203,8 +194,7 @@ namespace Adw {
 		public GLib.Variant GetActionStateHint(string actionName)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionStateHint(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionStateHint(Handle.DangerousGetHandle(), actionNameOwnedHandle);
 			// An invalid handle means there is no hint for this action, so null is returned.
 			return result.IsInvalid ? null : new GLib.Variant(result);
 		}
@@ -217,8 +207,7 @@ namespace Adw {
 		public GLib.VariantType GetActionStateType(string actionName)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.GetActionStateType(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.GetActionStateType(Handle.DangerousGetHandle(), actionNameOwnedHandle);
 			// The native type is not owned by the caller, so an owned copy is wrapped; an invalid
 			// handle means the action is stateless and yields null.
 			return result.IsInvalid ? null : new GLib.VariantType(result.OwnedCopy());
@@ -232,8 +221,7 @@ namespace Adw {
 		public bool HasAction(string actionName)
 		{
 			using var actionNameOwnedHandle = GLib.Internal.NonNullableUtf8StringOwnedHandle.Create(actionName);
-			GLib.Internal.NonNullableUtf8StringHandle actionNameOwnedConvHandle = actionNameOwnedHandle;
-			var result = Gio.Internal.ActionGroup.HasAction(Handle.DangerousGetHandle(), actionNameOwnedConvHandle);
+			var result = Gio.Internal.ActionGroup.HasAction(Handle.DangerousGetHandle(), actionNameOwnedHandle);
 			return result;
 		}
 

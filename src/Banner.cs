@@ -218,7 +218,7 @@ namespace Adw
         {
             var rawResult = Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle());
             // The return type is an interface, so the pointer is wrapped as Gtk.AccessibleHelper
-            // and cast back. Passing true hands the returned reference to the wrapper; a null
+            // and returned as the interface. Passing true hands the returned reference to the wrapper; a null
             // pointer gives null.
             var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(rawResult, true);
             return result;

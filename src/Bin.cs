@@ -182,7 +182,7 @@ namespace Adw
         public Gtk.Accessible? GetAccessibleParent()
         {
             var rawResult = Gtk.Internal.Accessible.GetAccessibleParent(Handle.DangerousGetHandle());
-            // The interface return type is wrapped as Gtk.AccessibleHelper and cast back. true
+            // The interface return type is wrapped as Gtk.AccessibleHelper, which implements it. true
             // transfers the returned reference, and a null pointer yields null.
             var result = GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(rawResult, true);
             return result;

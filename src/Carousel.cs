@@ -52,12 +52,12 @@ namespace Adw {
 		/// </summary>
 		public static new Adw.Carousel NewWithProperties (global::GObject.ConstructArgument[] constructArguments)
 		{
-			return CreateInstance (global::GObject.Internal.Object.NewWithProperties((nuint) Carousel.GetGType(), constructArguments));
+			return CreateInstance (global::GObject.Internal.Object.NewWithProperties(Carousel.GetGType(), constructArguments));
 		}
 
 		/// <summary>
 		/// Wraps an existing pointer without creating anything; ownsHandle tells the wrapper
-		/// whether it takes over a reference, and the cast assumes the pointer really is a
+		/// whether it takes over a reference, and the wrap assumes the pointer really is a
 		/// carousel.
 		/// </summary>
 		public static Adw.Carousel NewFromPointer (nint ptr, bool ownsHandle)
@@ -77,7 +77,7 @@ namespace Adw {
 		/// Shared by New and NewWithProperties; the steps below must run in this order so the
 		/// object keeps a live reference throughout.
 		/// </summary>
-		private static new Adw.Carousel CreateInstance (nint ptr)
+		private static Adw.Carousel CreateInstance (nint ptr)
 		{
 			var target = new Adw.Carousel (new Adw.Internal.CarouselHandle (ptr));
 			// The toggle reference is added before Unref, so the count never drops to zero in
@@ -93,11 +93,11 @@ namespace Adw {
 			return target;
 		}
 
-		private static new global::GObject.CreationData CreateLegacy (global::GObject.ConstructArgument[] arguments)
+		private static global::GObject.CreationData CreateLegacy (global::GObject.ConstructArgument[] arguments)
 		{
 			// The native object is created here, before the wrapper exists, and its pointer is
 			// held only by the new handle until Setup runs.
-			var handle = new Adw.Internal.CarouselHandle (global::GObject.Internal.Object.NewWithProperties((nuint) Carousel.GetGType(), arguments));
+			var handle = new Adw.Internal.CarouselHandle (global::GObject.Internal.Object.NewWithProperties(Carousel.GetGType(), arguments));
 
 			return new global::GObject.CreationData () {
 				Handle = handle,
@@ -422,7 +422,7 @@ namespace Adw {
 		/// </summary>
 		public void Append(global::Gtk.Widget child)
 		{
-			// The child is cast to GObject.Object to reach its handle, so a null child throws
+			// The child's handle is read directly, so a null child throws
 			// before any native call is made.
 			Adw.Internal.Carousel.Append(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 		}
@@ -568,7 +568,7 @@ namespace Adw {
 		/// </summary>
 		public void Remove(global::Gtk.Widget child)
 		{
-			// Takes the child widget itself rather than an index; the same null cast rule as
+			// Takes the child widget itself rather than an index; the same null rule as
 			// Append applies.
 			Adw.Internal.Carousel.Remove(this.Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
 		}
@@ -591,7 +591,7 @@ namespace Adw {
 		public void ScrollTo(global::Gtk.Widget widget, bool animate)
 		{
 			// The animate flag picks between an animated scroll and an immediate jump; the widget
-			// goes through the same cast as the page methods.
+			// has its handle read as in the page methods.
 			Adw.Internal.Carousel.ScrollTo(this.Handle.DangerousGetHandle(), widget.Handle.DangerousGetHandle(), animate);
 		}
 

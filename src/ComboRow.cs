@@ -205,7 +205,7 @@ namespace Adw
 		/// <returns>the accessible role</returns>
 		public global::Gtk.AccessibleRole GetAccessibleRole()
 		{
-			// The native call returns the raw enum value, which is cast straight to the managed
+			// The native call returns the raw enum value, which is returned straight as the managed
 			// AccessibleRole with no range check.
 			return global::Gtk.Internal.Accessible.GetAccessibleRole(Handle.DangerousGetHandle());
 		}
@@ -278,7 +278,7 @@ namespace Adw
 		[VersionAttribute("4.10")]
 		public bool GetPlatformState(global::Gtk.AccessiblePlatformState state)
 		{
-			// The native result is cast to bool for the given platform state.
+			// The native result is returned as bool for the given platform state.
 			return global::Gtk.Internal.Accessible.GetPlatformState(Handle.DangerousGetHandle(), state);
 		}
 
@@ -558,7 +558,7 @@ namespace Adw
 		[VersionAttribute("1.6")]
 		public global::Gtk.StringFilterMatchMode GetSearchMatchMode()
 		{
-			// The raw native value is cast to StringFilterMatchMode.
+			// The raw native value is returned as StringFilterMatchMode.
 			var raw_ret = Adw.Internal.ComboRow.GetSearchMatchMode(Handle.DangerousGetHandle());
 			return raw_ret;
 		}

@@ -37,7 +37,7 @@ public sealed partial class ComboRowClass {
 
     public override bool Equals(object? obj)
     {
-        return this == obj ? true : obj is Adw.ComboRowClass o && this.Equals(o);
+        return this == obj || obj is Adw.ComboRowClass o && this.Equals(o);
     }
 
     public override int GetHashCode()

@@ -56,7 +56,7 @@ public sealed class Layout : GObject.Object, Gtk.Buildable, GObject.GTypeProvide
     /// Gets the content widget associated with this layout.
     /// </summary>
     /// <returns>
-    /// The layout program.
+    /// The content widget.
     /// </returns>
     [Version("1.6")]
     public new Gtk.Widget GetContent()

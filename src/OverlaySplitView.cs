@@ -374,7 +374,6 @@ namespace Adw
         /// <param name="priority"><para>
         /// The priority of the announcement
         /// </para></param>
-        /// <since_tree_version><version av="4" kv="14"/></since_tree_version>
         [Version("4.14")]
         public unsafe void Announce(string message, Gtk.AccessibleAnnouncementPriority priority)
         {
@@ -385,7 +384,6 @@ namespace Adw
             Gtk.Internal.Accessible.Announce(this.Handle.DangerousGetHandle(), messageOwnedHandle, priority);
         }
 
-        /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
         [Version("4.10")]
         public unsafe Gtk.Accessible GetAccessibleParent()
         {
@@ -401,7 +399,6 @@ namespace Adw
             return result;
         }
 
-        /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
         [Version("4.10")]
         public unsafe Gtk.ATContext? GetAtContext()
         {
@@ -411,7 +408,6 @@ namespace Adw
             return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.ATContext>(result, true);
         }
 
-        /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
         [Version("4.10")]
         public unsafe bool GetBounds(out int x, out int y, out int width, out int height)
         {
@@ -421,7 +417,6 @@ namespace Adw
             return result;
         }
 
-        /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
         [Version("4.10")]
         public unsafe Gtk.Accessible? GetFirstAccessibleChild()
         {
@@ -431,7 +426,6 @@ namespace Adw
             return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(result, true);
         }
 
-        /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
         [Version("4.10")]
         public unsafe Gtk.Accessible? GetNextAccessibleSibling()
         {
@@ -441,7 +435,6 @@ namespace Adw
             return GObject.Internal.InstanceWrapper.WrapNullableHandle<Gtk.AccessibleHelper>(result, true);
         }
 
-        /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
         [Version("4.10")]
         public unsafe bool GetPlatformState(Gtk.AccessiblePlatformState state)
         {
@@ -464,7 +457,6 @@ namespace Adw
             Gtk.Internal.Accessible.ResetState(this.Handle.DangerousGetHandle(), state);
         }
 
-        /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
         [Version("4.10")]
         public unsafe void SetAccessibleParent(Gtk.Accessible? parent, Gtk.Accessible? nextSibling)
         {
@@ -472,7 +464,6 @@ namespace Adw
             Gtk.Internal.Accessible.SetAccessibleParent(this.Handle.DangerousGetHandle(), ((GObject.Object?) parent)?.Handle.DangerousGetHandle() ?? global::System.IntPtr.Zero, ((GObject.Object?) nextSibling)?.Handle.DangerousGetHandle() ?? global::System.IntPtr.Zero);
         }
 
-        /// <since_tree_version><version av="4" kv="10"/></since_tree_version>
         [Version("4.10")]
         public unsafe void UpdateNextAccessibleSibling(Gtk.Accessible? newSibling)
         {

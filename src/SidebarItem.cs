@@ -206,7 +206,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     [VersionAttribute("1.9")]
     public string? GetSubtitle()
     {
-        var retval = ((GLib.Internal.NullableUtf8StringHandle) Adw.Internal.SidebarItem.GetSubtitle(Handle.DangerousGetHandle()));
+        var retval = Adw.Internal.SidebarItem.GetSubtitle(Handle.DangerousGetHandle());
         return retval.ConvertToString();
     }
 
@@ -226,7 +226,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     [VersionAttribute("1.9")]
     public string? GetTitle()
     {
-        var retval = ((GLib.Internal.NullableUtf8StringHandle) Adw.Internal.SidebarItem.GetTitle(Handle.DangerousGetHandle()));
+        var retval = Adw.Internal.SidebarItem.GetTitle(Handle.DangerousGetHandle());
         return retval.ConvertToString();
     }
 
@@ -236,7 +236,7 @@ public class SidebarItem : GObject.Object, GObject.GTypeProvider, GObject.Instan
     [VersionAttribute("1.9")]
     public string? GetTooltip()
     {
-        var retval = ((GLib.Internal.NullableUtf8StringHandle) Adw.Internal.SidebarItem.GetTooltip(Handle.DangerousGetHandle()));
+        var retval = Adw.Internal.SidebarItem.GetTooltip(Handle.DangerousGetHandle());
         return retval.ConvertToString();
     }
 

@@ -109,7 +109,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     public string? GetBuildableId()
     {
         // Reads through the Gtk.Buildable interface, using this object's own handle.
-        var retval = ((GLib.Internal.NullableUtf8StringHandle) Gtk.Internal.Buildable.GetBuildableId(this.Handle.DangerousGetHandle()));
+        var retval = Gtk.Internal.Buildable.GetBuildableId(this.Handle.DangerousGetHandle());
         return retval.ConvertToString();
     }
 
@@ -212,7 +212,7 @@ public sealed class SidebarSection : GObject.Object, Gtk.Buildable, GObject.Nati
     [VersionAttribute("1.9")]
     public string? GetTitle()
     {
-        var retval = ((GLib.Internal.NullableUtf8StringHandle) Adw.Internal.SidebarSection.GetTitle(Handle.DangerousGetHandle()));
+        var retval = Adw.Internal.SidebarSection.GetTitle(Handle.DangerousGetHandle());
         return retval.ConvertToString();
     }
 

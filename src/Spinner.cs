@@ -95,9 +95,9 @@ namespace Adw
 					// The same ordering rule as CreateInstance applies: the toggle ref must exist
 					// before the Unref two lines below.
 					GObject.Internal.InstanceCache.AddToggleRef(obj);
-					var ownedHandle = obj.Handle.DangerousGetHandle();
-					GObject.Internal.Object.RefSink(ownedHandle); // Adopt native instance
-					GObject.Internal.Object.Unref(ownedHandle);
+					var ptr = obj.Handle.DangerousGetHandle();
+					GObject.Internal.Object.RefSink(ptr); // Adopt native instance
+					GObject.Internal.Object.Unref(ptr);
 				},
 			};
 		}
@@ -147,8 +147,8 @@ namespace Adw
 		[VersionAttribute("4.22")]
 		public unsafe string GetAccessibleId() 
 		{
-			var retValMarshaled = Gtk.Internal.Accessible.GetAccessibleId(this.Handle.DangerousGetHandle());
-			return retValMarshaled.ConvertToString();
+			var retVal = Gtk.Internal.Accessible.GetAccessibleId(this.Handle.DangerousGetHandle());
+			return retVal.ConvertToString();
 		}
 		
 		/// <summary>

@@ -104,7 +104,7 @@ namespace Adw
 				Setup = obj =>
 				{
 					GObject.Internal.InstanceCache.AddToggleRef(obj);
-					GObject.Internal.Object.Unref(obj.Handle.DangerousGetHandle()); // Mimic former generator behaviour
+					GObject.Internal.Object.Unref(obj.Handle.DangerousGetHandle()); // Drop the construction reference
 				},
 			};
 		}

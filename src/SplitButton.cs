@@ -333,7 +333,7 @@ namespace Adw
 		public GLib.Variant? GetActionTargetValue() {
 			// An invalid returned handle means there is no target and gives null; otherwise the
 			// Variant is built from OwnedCopy of the handle.
-			var result = Gtk.Internal.Actionable.GetActionTargetValue(this.Handle.DangerousGetHandle()) is { IsInvalid: false } rawPtr ? new GLib.Variant(rawPtr.OwnedCopy()) : null;
+			var result = Gtk.Internal.Actionable.GetActionTargetValue(this.Handle.DangerousGetHandle()) is { IsInvalid: false } variantHandle ? new GLib.Variant(variantHandle.OwnedCopy()) : null;
 			return result;
 		}
 		public void SetActionName(string? actionName) {

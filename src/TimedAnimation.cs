@@ -52,8 +52,7 @@ public sealed class TimedAnimation : global::Adw.Animation, global::GObject.GTyp
         // first. Without it the animation would consume the reference held by the managed target
         // wrapper, and a later release of that wrapper would drop a reference it no longer owns.
         global::GObject.Internal.Object.Ref(target.Handle.DangerousGetHandle());
-        // The cast reaches the GObject handle. widget and target must not be null, because their
-        // handles are read unconditionally.
+        // widget and target must not be null, because their handles are read unconditionally.
         var widgetHandle = widget.Handle.DangerousGetHandle();
         var targetHandle = target.Handle.DangerousGetHandle();
         var result = global::Adw.Internal.TimedAnimation.New(widgetHandle, from, to, duration, targetHandle);

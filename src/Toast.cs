@@ -121,8 +121,8 @@ public sealed partial class Toast : global::GObject.Object, global::GObject.GTyp
     public string GetActionName()
     {
         var result = global::Adw.Internal.Toast.GetActionName(Handle.DangerousGetHandle());
-        var target_ = result.ConvertToString();
-        return target_;
+        var value = result.ConvertToString();
+        return value;
     }
 
     /// <summary>
@@ -138,8 +138,8 @@ public sealed partial class Toast : global::GObject.Object, global::GObject.GTyp
         var result = global::Adw.Internal.Toast.GetActionTargetValue(Handle.DangerousGetHandle());
         // The getter's reference is not handed over, so an owned copy is taken for the managed
         // Variant. An invalid result yields null instead.
-        var target_ = result.IsInvalid ? default : new global::GLib.Variant(result.OwnedCopy());
-        return target_;
+        var value = result.IsInvalid ? default : new global::GLib.Variant(result.OwnedCopy());
+        return value;
     }
 
     /// <summary>
@@ -153,8 +153,8 @@ public sealed partial class Toast : global::GObject.Object, global::GObject.GTyp
     public string GetButtonLabel()
     {
         var result = global::Adw.Internal.Toast.GetButtonLabel(Handle.DangerousGetHandle());
-        var target_ = result.ConvertToString();
-        return target_;
+        var value = result.ConvertToString();
+        return value;
     }
     /// <summary>
     /// since: 1.2
@@ -169,8 +169,8 @@ public sealed partial class Toast : global::GObject.Object, global::GObject.GTyp
         var result = global::Adw.Internal.Toast.GetCustomTitle(Handle.DangerousGetHandle());
         // false means the wrapper does not take over the returned widget's reference. A null
         // pointer yields null.
-        var target_ = global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(result, false);
-        return target_;
+        var value = global::GObject.Internal.InstanceWrapper.WrapNullableHandle<global::Gtk.Widget>(result, false);
+        return value;
     }
 
     /// <summary>
@@ -210,8 +210,8 @@ public sealed partial class Toast : global::GObject.Object, global::GObject.GTyp
     public string GetTitle()
     {
         var result = global::Adw.Internal.Toast.GetTitle(Handle.DangerousGetHandle());
-        var target_ = result.ConvertToString();
-        return target_;
+        var value = result.ConvertToString();
+        return value;
     }
     /// <summary>
     /// since: 1.4

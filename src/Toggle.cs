@@ -175,8 +175,8 @@ namespace Adw
 			// The returned string is copied into a managed string and the native buffer is not
 			// freed here, since the toggle keeps owning it.
 			var resultHandle = Adw.Internal.Toggle.GetIconName(Handle.DangerousGetHandle());
-			var rawRet = resultHandle.ConvertToString();
-			return rawRet;
+			var result = resultHandle.ConvertToString();
+			return result;
 		}
 
 		/// <include file="Docs.xml" path="/docs/member[@name='Toggle.GetIndex()']/*" />
@@ -193,8 +193,8 @@ namespace Adw
 		public string GetLabel()
 		{
 			var resultHandle = Adw.Internal.Toggle.GetLabel(Handle.DangerousGetHandle());
-			var rawRet = resultHandle.ConvertToString();
-			return rawRet;
+			var result = resultHandle.ConvertToString();
+			return result;
 		}
 
 		/// <include file="Docs.xml" path="/docs/member[@name='Toggle.GetName()']/*" />
@@ -202,8 +202,8 @@ namespace Adw
 		public string GetName()
 		{
 			var resultHandle = Adw.Internal.Toggle.GetName(Handle.DangerousGetHandle());
-			var rawRet = resultHandle.ConvertToString();
-			return rawRet;
+			var result = resultHandle.ConvertToString();
+			return result;
 		}
 
 		/// <include file="Docs.xml" path="/docs/member[@name='Toggle.GetTooltip()']/*" />
@@ -211,8 +211,8 @@ namespace Adw
 		public string GetTooltip()
 		{
 			var resultHandle = Adw.Internal.Toggle.GetTooltip(Handle.DangerousGetHandle());
-			var rawRet = resultHandle.ConvertToString();
-			return rawRet;
+			var result = resultHandle.ConvertToString();
+			return result;
 		}
 
 		/// <include file="Docs.xml" path="/docs/member[@name='Toggle.GetUseUnderline()']/*" />

@@ -159,7 +159,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
     /// CreateInstance, it only registers the toggle reference and does no RefSink/Unref, so the
     /// native reference count stays as it came in.
     /// </summary>
-    static object GObject.InstanceFactory.Create(nint ptr, bool a)
+    static object GObject.InstanceFactory.Create(nint ptr, bool owned)
     {
         var result = new WrapBox(new Adw.Internal.WrapBoxHandle(ptr));
         GObject.Internal.InstanceCache.AddToggleRef(result);
@@ -419,8 +419,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
     public void Append(Gtk.Widget child)
     {
         // The child is not null-checked. A null child makes the .Handle access throw
-        // NullReferenceException before the native call, and a widget that is not a GObject.Object
-        // fails the cast.
+        // NullReferenceException before the native call.
         Adw.Internal.WrapBox.Append(Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
     }
 
@@ -594,7 +593,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
     [Version("1.7")]
     public void Prepend(Gtk.Widget child)
     {
-        // Same cast and null behaviour for child as Append; only the insert position differs.
+        // Same null behaviour for child as Append; only the insert position differs.
         Adw.Internal.WrapBox.Prepend(Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
     }
 
@@ -604,7 +603,7 @@ public class WrapBox : Gtk.Widget, Gtk.Accessible, GObject.NativeObject, GObject
     [Version("1.7")]
     public void Remove(Gtk.Widget child)
     {
-        // The child is forwarded as a pointer, with the same cast and null behaviour as Append.
+        // The child is forwarded as a pointer, with the same null behaviour as Append.
         Adw.Internal.WrapBox.Remove(Handle.DangerousGetHandle(), child.Handle.DangerousGetHandle());
     }
 

@@ -7,7 +7,7 @@ namespace Adw
 	public partial class WrapLayout : global::Gtk.LayoutManager, global::Gtk.Orientable
 	{
 		/// <summary>
-		/// The handle is cast to the base handle type so the LayoutManager base stores it. Every
+		/// The handle is passed on as the base handle type so the LayoutManager base stores it. Every
 		/// accessor below reads it back through Handle.DangerousGetHandle().
 		/// </summary>
 		protected internal WrapLayout(Adw.Internal.WrapLayoutHandle handle) : base(handle)

@@ -125,10 +125,9 @@ namespace Adw.Internal {
 		public static LeafletPageClassOwnedHandle Create()
 		{
 			IntPtr data = GLib.Functions.Malloc((UIntPtr)Marshal.SizeOf<LeafletPageClassData>());
-			var output = new LeafletPageClassData();
 			// fDeleteOld is false because the fresh allocation holds no earlier marshaled data to
 			// release.
-			Marshal.StructureToPtr(output, data, false);
+			Marshal.StructureToPtr(new LeafletPageClassData(), data, false);
 			return new LeafletPageClassOwnedHandle(data);
 		}
 		

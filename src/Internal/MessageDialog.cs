@@ -264,10 +264,9 @@ namespace Adw.Internal {
 		public static MessageDialogClassOwnedHandle Create()
 		{
 			IntPtr data = GLib.Functions.Malloc((UIntPtr)Marshal.SizeOf<MessageDialogClassData>());
-			var output = new MessageDialogClassData();
 			// fDeleteOld is false because newly allocated memory holds no marshaled data to
 			// release.
-			Marshal.StructureToPtr(output, data, false);
+			Marshal.StructureToPtr(new MessageDialogClassData(), data, false);
 			return new MessageDialogClassOwnedHandle(data);
 		}
 		

@@ -173,10 +173,9 @@ namespace Adw.Internal {
 		public static MultiLayoutViewClassOwnedHandle Create()
 		{
 			IntPtr data = GLib.Functions.Malloc((UIntPtr)Marshal.SizeOf<MultiLayoutViewClassData>());
-			var output = new MultiLayoutViewClassData();
 			// fDeleteOld is false because the block just came from Malloc and holds no prior
 			// marshaled data.
-			Marshal.StructureToPtr(output, data, false);
+			Marshal.StructureToPtr(new MultiLayoutViewClassData(), data, false);
 			return new MultiLayoutViewClassOwnedHandle(data);
 		}
 		

@@ -1,6 +1,5 @@
 using System.Linq;
 using GObject.Internal;
-using InteropServices = System.Runtime.InteropServices;
 
 namespace Adw.Internal;
 

@@ -46,7 +46,7 @@ namespace Adw.Internal {
     /// <summary>
     /// Created on first read and then shared; it wraps a zero pointer, so IsInvalid is true.
     /// </summary>
-    public static new TabOverviewClassUnownedHandle NullHandle { get {
+    public static TabOverviewClassUnownedHandle NullHandle { get {
       return nullHandle ?? (nullHandle = new TabOverviewClassUnownedHandle ());
     } }
 
@@ -113,7 +113,7 @@ namespace Adw.Internal {
 
   public class TabOverviewClassArrayUnownedHandle : TabOverviewClassArrayHandle {
     static TabOverviewClassArrayUnownedHandle nullHandle = null;
-    public static new TabOverviewClassArrayUnownedHandle NullHandle { get {
+    public static TabOverviewClassArrayUnownedHandle NullHandle { get {
       return nullHandle ?? (nullHandle = new TabOverviewClassArrayUnownedHandle ());
     } }
     private int length;

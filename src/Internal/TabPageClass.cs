@@ -52,7 +52,7 @@ namespace Adw.Internal {
 
   public class TabPageClassUnownedHandle : TabPageClassHandle {
     static TabPageClassUnownedHandle nullHandle = null;
-    public static new TabPageClassUnownedHandle NullHandle { get {
+    public static TabPageClassUnownedHandle NullHandle { get {
       return nullHandle ?? (nullHandle = new TabPageClassUnownedHandle ());
     } }
 
@@ -122,7 +122,7 @@ namespace Adw.Internal {
 
   public class TabPageClassArrayUnownedHandle : TabPageClassArrayHandle {
     static TabPageClassArrayUnownedHandle nullHandle = null;
-    public static new TabPageClassArrayUnownedHandle NullHandle { get {
+    public static TabPageClassArrayUnownedHandle NullHandle { get {
       return nullHandle ?? (nullHandle = new TabPageClassArrayUnownedHandle ());
     } }
     private int length;

@@ -51,7 +51,7 @@ namespace Adw.Internal {
 
   public class TabViewClassUnownedHandle : TabViewClassHandle {
     static TabViewClassUnownedHandle nullHandle = null;
-    public static new TabViewClassUnownedHandle NullHandle { get {
+    public static TabViewClassUnownedHandle NullHandle { get {
       return nullHandle ?? (nullHandle = new TabViewClassUnownedHandle ());
     } }
 
@@ -122,7 +122,7 @@ namespace Adw.Internal {
 
   public class TabViewClassArrayUnownedHandle : TabViewClassArrayHandle {
     static TabViewClassArrayUnownedHandle nullHandle = null;
-    public static new TabViewClassArrayUnownedHandle NullHandle { get {
+    public static TabViewClassArrayUnownedHandle NullHandle { get {
       return nullHandle ?? (nullHandle = new TabViewClassArrayUnownedHandle ());
     } }
     private int length;

@@ -89,7 +89,7 @@ namespace Adw.Internal {
 			// Unowned handles are built with ownsHandle false, so the runtime never calls this;
 			// reaching it means ownership was mixed up, and failing loudly beats freeing memory
 			// that native code still owns.
-			throw new Exception($"UnownedHandle must not be freed");
+			throw new Exception("UnownedHandle must not be freed");
 		}
 	}
 
@@ -289,7 +289,7 @@ namespace Adw.Internal {
 
 		protected override bool ReleaseHandle()
 		{
-			throw new Exception($"UnownedHandle must not be freed");
+			throw new Exception("UnownedHandle must not be freed");
 		}
 	}
 
@@ -403,7 +403,7 @@ namespace Adw.Internal {
 
 		protected override bool ReleaseHandle()
 		{
-			throw new Exception($"UnownedHandle must not be freed");
+			throw new Exception("UnownedHandle must not be freed");
 		}
 	}
 
@@ -541,7 +541,7 @@ namespace Adw.Internal {
 
 		protected override bool ReleaseHandle()
 		{
-			throw new Exception($"UnownedHandle must not be freed");
+			throw new Exception("UnownedHandle must not be freed");
 		}
 	}
 
@@ -648,7 +648,7 @@ namespace Adw.Internal {
 
 		protected override bool ReleaseHandle()
 		{
-			throw new Exception($"UnownedHandle must not be freed");
+			throw new Exception("UnownedHandle must not be freed");
 		}
 	}
 
@@ -819,7 +819,7 @@ namespace Adw.Internal {
 
 		protected override bool ReleaseHandle()
 		{
-			throw new Exception($"UnownedHandle must not be freed");
+			throw new Exception("UnownedHandle must not be freed");
 		}
 	}
 
@@ -926,7 +926,7 @@ namespace Adw.Internal {
 
 		protected override bool ReleaseHandle()
 		{
-			throw new Exception($"UnownedHandle must not be freed");
+			throw new Exception("UnownedHandle must not be freed");
 		}
 	}
 }
